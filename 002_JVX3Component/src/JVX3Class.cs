@@ -32,7 +32,7 @@ namespace JVX3Component
         string ctfFilePath= assembly.Location;
 
         // Finds the last backslash so the file name can be cut off and only the folder is kept.
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        int lastDelimiter= ctfFilePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
       
         // Removes everything from the last backslash to the end. For example,
         // "C:\app\bin\JVX3Component.dll" (length 28, last backslash at 10) becomes "C:\app\bin".

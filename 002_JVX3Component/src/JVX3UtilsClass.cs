@@ -42,7 +42,7 @@ namespace JVX3Component
         // is kept. This splits on the Windows separator only. A location with no backslash gives
         // -1 here, and the Remove call below then throws ArgumentOutOfRangeException. Because that
         // happens inside the static constructor, it makes the type unusable.
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        int lastDelimiter= ctfFilePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 
         // Keeps everything before the last backslash and drops the separator and file name. For
         // example, a location of C:\app\bin\JVX3Component.dll has its last backslash at index 10.
