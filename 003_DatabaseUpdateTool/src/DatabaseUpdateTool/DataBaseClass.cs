@@ -1,4 +1,6 @@
 using System;
+using MelneTra.Database.Results;
+using ResultsDataSetTableAdapters = MelneTra.Database.Results.ResultsDataSetTableAdapters;
 
 namespace DatabaseUpdateTool
 {

@@ -1,4 +1,4 @@
-namespace DatabaseUpdateTool {
+namespace MelneTra.Database.Results {
     
     
     /// <summary>

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DatabaseUpdateTool {
+namespace MelneTra.Database.Results {
     
     
     /// <summary>

@@ -1,4 +1,4 @@
-namespace DatabaseUpdateTool {
+namespace MelneTra.Database.Results {
     [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]

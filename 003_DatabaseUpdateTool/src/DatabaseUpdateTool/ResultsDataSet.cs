@@ -1,6 +1,6 @@
 using System;
 
-namespace DatabaseUpdateTool {
+namespace MelneTra.Database.Results {
 	public partial class ResultsDataSet {
 		public partial class tbl_AudiogramRow : global::System.Data.DataRow {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
