@@ -59,7 +59,24 @@ namespace MelneTra
 
         // Software/Internal errors
         UNREFERENCED_ERROR = 10000,
-        INVALID_PARAM_ENUM = 14000
+        INVALID_PARAM_ENUM = 14000,
+
+        // Errors of the JVX3 test engine
+        Err_Base = 12000,
+        ErrBadParameterFrame = 12001,
+        ErrBufferUnderflow = 12002,
+        ErrEncounteredUnexpectedBehavior = 12003,
+        ErrFrameAdjustedInputHistoryOverflow = 12004,
+        ErrFrameAdjustedOutputHistoryUnderflow = 12005,
+        ErrIncorrectParameter = 12006,
+        ErrInputHistoryOverflow = 12007,
+        ErrOutputHistoryUnderFlow = 12008,
+        ErrProblemWithSampleRate = 12009,
+        ErrRequestFirmwareVersion = 12010,
+        ErrSignalAboveRecordingThreshold = 12011,
+        ErrSignalAmplitudeTooSmall = 12012,
+        ErrorLoadingMainRoutine = 12013,
+        ErrStimBufLengthShorterThanFrameLength = 12014
     };
     public enum SonopassDLLStatusEnum
     {
@@ -185,6 +202,14 @@ namespace MelneTra
         DECREASETOKEN_TIMEOUT = 15048,                    //Timeout, DECREASE RESERVATION request.
 
         #endregion
+    };
+    public enum ProductTypeEnum
+    {
+        NoSelection = 0
+    };
+    public enum FitSizeEnum
+    {
+        NoSelection = 0
     };
     public enum NavStatusEnum
     {

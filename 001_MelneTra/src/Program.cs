@@ -5,8 +5,6 @@ using MelneTra.Database.Languages;
 using MelneTra.Database.Languages.LanguagesDataSetTableAdapters;
 using MelneTra.Database.Results;
 using MelneTra.Database.Results.ResultsDataSetTableAdapters;
-using MelneTra.Drivers;
-using JVX3Library;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;

@@ -68,7 +68,7 @@ namespace MelneTra.Tests
         public void UpdateRaisesTheVersionAndRefusesToLowerIt()
         {
             string lDB = mResultsDB();
-            Assert.Equal((int)MESSAGEEnum.SUCCESS, Program.Main(new[] { "update", lDB, "secret", "1.2.0.0" }));
+            Assert.Equal((int)MESSAGEEnum.SUCCESS, DatabaseUpdateTool.Program.Main(new[] { "update", lDB, "secret", "1.2.0.0" }));
             Assert.Equal("1.2.0.0", DataBaseClass.GetNewDBVersion(lDB, "secret"));
 
             Assert.False(DataBaseClass.UpdateVersion(lDB, "secret", "1.1.9.9"));
@@ -103,7 +103,7 @@ namespace MelneTra.Tests
         public void AMissingDatabaseIsAPathErrorAndIsNotCreated()
         {
             string lDB = Path.Combine(aFolder, "Missing.mdb");
-            Assert.Equal((int)MESSAGEEnum.DB_PATH_ERROR, Program.Main(new[] { "legacy-version", lDB }));
+            Assert.Equal((int)MESSAGEEnum.DB_PATH_ERROR, DatabaseUpdateTool.Program.Main(new[] { "legacy-version", lDB }));
             Assert.False(File.Exists(lDB));
         }
 
@@ -111,7 +111,7 @@ namespace MelneTra.Tests
         public void UpdateWithoutItsPasswordArgumentChangesNothing()
         {
             string lDB = mResultsDB();
-            Assert.Equal((int)MESSAGEEnum.CONFIGURATION_ERROR, Program.Main(new[] { "update", lDB, "2.0.0.0" }));
+            Assert.Equal((int)MESSAGEEnum.CONFIGURATION_ERROR, DatabaseUpdateTool.Program.Main(new[] { "update", lDB, "2.0.0.0" }));
             Assert.Equal("1.0.0.0", DataBaseClass.GetNewDBVersion(lDB, ""));
         }
     }

@@ -718,6 +718,22 @@ namespace MelneTra.Forms
             }
         }
 
+        public override void mResetView()
+        {
+            try
+            {
+                // The views after Calibration are reset and this view is enabled again.
+                FormMain.Instance.mResetViews(ViewEnum.Calibration);
+                FormMain.Instance.aNavigator.SetStatus(ViewEnum.Calibration, NavStatusEnum.Enable);
+            }
+            catch (System.Exception err)
+            {
+                new FormDialog(err.Source, "Error:  \t" + err.Message + System.Environment.NewLine + "StackTrace:\t" + err.StackTrace.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error).ShowDialog();
+                new FormDialog("", LanguageDB.mGetValue("messageShutDown"), MessageBoxButtons.OK, MessageBoxIcon.Error).ShowDialog();
+                Application.Exit();
+            }
+        }
+
         public override bool mValidate()
         {
             try
@@ -1062,7 +1078,7 @@ namespace MelneTra.Forms
                 // A visit is already in progress when both ear views have moved past Empty and
                 // Enable. Recalibrating discards those results, so the operator must confirm
                 // first.
-                if (InfoClass.Instance.VisitRow != null && FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Empty && FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Enable && FormMain.Instance.aNavigator.GetStatus(ViewEnum.LeftEar) != NavStatusEnum.Empty && FormMain.Instance.aNavigator.GetStatus(ViewEnum.LeftEar) != NavStatusEnum.Enable)
+                if (InfoClass.Instance.VisitRow != null && FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Disable && FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Enable && FormMain.Instance.aNavigator.GetStatus(ViewEnum.LeftEar) != NavStatusEnum.Disable && FormMain.Instance.aNavigator.GetStatus(ViewEnum.LeftEar) != NavStatusEnum.Enable)
                 {
                     if (new FormDialog("", LanguageDB.mGetValue("messageIfYouContinueYouWillLooseAll"), MessageBoxButtons.OKCancel, MessageBoxIcon.Warning).ShowDialog() == DialogResult.Cancel)
                     {
@@ -1140,7 +1156,7 @@ namespace MelneTra.Forms
 
                 // After any calibration attempt during a visit, the later views are reset and both
                 // ears must be measured again against the new microphone data.
-                if (InfoClass.Instance.VisitRow != null && FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Empty)
+                if (InfoClass.Instance.VisitRow != null && FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Disable)
                 {
                     FormMain.Instance.mResetViews(ViewEnum.ProductSize);
                     FormMain.Instance.aNavigator.SetStatus(ViewEnum.RightEar, NavStatusEnum.Enable);

@@ -694,11 +694,11 @@ namespace MelneTra.Forms
                 FormDialog reatDialog = new FormDialog("Reat data import", "Is the reat data GOOD fit?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (reatDialog.ShowDialog() == DialogResult.Yes)
                 {
-                    nextReat = (int)TestTypeEnum.RealEarAtenuationGoodFit;
+                    nextReat = (int)TestTypeEnum.GoodFitReat;
                 }
                 else
                 {
-                    nextReat = (int)TestTypeEnum.RealEarAtenuationPoorFit;
+                    nextReat = (int)TestTypeEnum.PoorFitReat;
                 }
 
                 // Resetting the header flag lets the second pass find the "Last Name" row again.
@@ -751,7 +751,7 @@ namespace MelneTra.Forms
                         // Source visits are type 2 for a good fit and type 3 for a poor fit.
                         // visitRows[x] must exist, so a second import needs at least two source
                         // visits of that type.
-                        if (nextReat == (int)TestTypeEnum.RealEarAtenuationGoodFit)
+                        if (nextReat == (int)TestTypeEnum.GoodFitReat)
                         {
                             visitRows = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, 2);
                         }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using MelneTra.Constructs;
 using MelneTra.Database.Results;
 
 namespace MelneTra.Forms
@@ -190,7 +189,7 @@ namespace MelneTra.Forms
                         FormMain.Instance.mResetViews(ViewEnum.LeftEar);
                         FormMain.Instance.aNavigator.SetStatus(ViewEnum.Results, NavStatusEnum.Enable);
                     }
-                    if (FormMain.Instance.CurrentView >= ViewEnum.Companies)
+                    if (FormMain.Instance.CurrentView >= ViewEnum.LeftEar)
                         FormMain.Instance.mUpdateDisplay(ViewEnum.Results);
                 }
                 this.Close();

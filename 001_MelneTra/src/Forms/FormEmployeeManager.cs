@@ -796,8 +796,8 @@ namespace MelneTra.Forms
                         }
                         else
                         {
-                            writer = new StreamWriter(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "Schema.ini");
-                            writer.WriteLine("[" + this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "]");
+                            writer = new StreamWriter(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
+                            writer.WriteLine("[" + this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "]");
                             if (this.delimiter == "\t")
                             {
                                 writer.WriteLine("Format=TabDelimited");
@@ -807,8 +807,8 @@ namespace MelneTra.Forms
                                 writer.WriteLine("Format=Delimited(" + this.delimiter + ")");
                             }
                             writer.Close();
-                            pConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\")) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
-                            pTableName = this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(@"\") + 1);
+                            pConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
+                            pTableName = this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                         }
                         if (sender == this.buttonImportTemplate)
                         {
@@ -818,7 +818,7 @@ namespace MelneTra.Forms
                         {
                             flag2 = this.mEmployeeInfoWrite(pConnection, pTableName, table, false, false);
                         }
-                        File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "Schema.ini");
+                        File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
                         if (!flag2)
                         {
                             new FormDialog("", LanguageDB.mGetValue("OperationSuccess"), MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
@@ -1025,8 +1025,8 @@ namespace MelneTra.Forms
                     }
                     else
                     {
-                        StreamWriter writer = new StreamWriter(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "Schema.ini");
-                        writer.WriteLine("[" + this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "]");
+                        StreamWriter writer = new StreamWriter(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
+                        writer.WriteLine("[" + this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "]");
                         if (this.delimiter == "\t")
                         {
                             writer.WriteLine("Format=TabDelimited");
@@ -1036,12 +1036,12 @@ namespace MelneTra.Forms
                             writer.WriteLine("Format=Delimited(" + this.delimiter + ")");
                         }
                         writer.Close();
-                        conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\")) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
+                        conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
                         conn.Open();
-                        OleDbDataAdapter adapter2 = new OleDbDataAdapter("SELECT * FROM [" + this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "]", conn);
+                        OleDbDataAdapter adapter2 = new OleDbDataAdapter("SELECT * FROM [" + this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "]", conn);
                         adapter2.Fill(dataSet);
                         conn.Close();
-                        File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "Schema.ini");
+                        File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
                         foreach (LanguagesDataSet.tbl_LanguagesRow row3 in LanguageDB.mGetLanguages())
                         {
                             if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("LastName", row3.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("LastName", row3.ID)))
@@ -1099,8 +1099,8 @@ namespace MelneTra.Forms
                             }
                             else
                             {
-                                StreamWriter writer2 = new StreamWriter(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "Schema.ini");
-                                writer2.WriteLine("[" + str.Substring(str.LastIndexOf(@"\") + 1) + "]");
+                                StreamWriter writer2 = new StreamWriter(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
+                                writer2.WriteLine("[" + str.Substring(str.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "]");
                                 if (this.delimiter == "\t")
                                 {
                                     writer2.WriteLine("Format=TabDelimited");
@@ -1110,9 +1110,9 @@ namespace MelneTra.Forms
                                     writer2.WriteLine("Format=Delimited(" + this.delimiter + ")");
                                 }
                                 writer2.Close();
-                                conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\")) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
-                                this.mEmployeeInfoWrite(conn, str.Substring(str.LastIndexOf(@"\") + 1), dataTable, false, true);
-                                File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(@"\") + 1) + "Schema.ini");
+                                conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
+                                this.mEmployeeInfoWrite(conn, str.Substring(str.LastIndexOf(Path.DirectorySeparatorChar) + 1), dataTable, false, true);
+                                File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
                             }
                             new FormDialog("", LanguageDB.mGetValue("OperationFailed") + Environment.NewLine + LanguageDB.mGetValue("ErrorFile") + ": " + str, MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
                         }
@@ -1494,7 +1494,7 @@ namespace MelneTra.Forms
             pConnection.Close();
             if (pConnection.ConnectionString.Contains("Extended Properties='text"))
             {
-                Process.Start(pConnection.DataSource + @"\" + pTableName);
+                Process.Start(Path.Combine(pConnection.DataSource, pTableName));
             }
             else
             {

@@ -35,6 +35,10 @@ namespace MelneTra.Forms
 
         [DllImport("SonoPassDLL", CallingConvention = CallingConvention.Cdecl)]
         private static extern int SwitchMode(ushort pMode);
+        public static int mSwitchMode(ushort pMode)
+        {
+            return SwitchMode(pMode);
+        }
 
         [DllImport("SonoPassDLL", CallingConvention = CallingConvention.Cdecl)]
         private static extern int SetAudioParam

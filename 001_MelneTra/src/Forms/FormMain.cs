@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Configuration;
 using System.Resources;
 using System.Runtime.InteropServices;
-using MelneTra.Database.Computation;
 using System.IO;
 using System.Drawing.Imaging;
 using MelneTra.Database.Results;
@@ -13,7 +12,6 @@ using MelneTra.Database.Results.ResultsDataSetTableAdapters;
 using MelneTra.Database.Languages.LanguagesDataSetTableAdapters;
 using MelneTra.Database;
 using MelneTra.Database.Languages;
-using MelneTra.Min;
 using MelneTra.Properties;
 using MelneTra.Database.Products;
 using DevExpress.XtraNavBar;
@@ -566,7 +564,7 @@ namespace MelneTra.Forms
 
                 // The file name is the local time as yyyyMMdd_HHmmss.jpg on the desktop. Two
                 // captures in the same second share a name, and File.Create overwrites the first.
-                aFilename = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + @"\"
+                aFilename = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + Path.DirectorySeparatorChar
                     + DateTime.Now.Year.ToString(@"d4") + DateTime.Now.Month.ToString(@"d2") + DateTime.Now.Day.ToString(@"d2") + "_"
                     + DateTime.Now.Hour.ToString(@"d2") + DateTime.Now.Minute.ToString(@"d2") + DateTime.Now.Second.ToString(@"d2") + ".jpg";
                 using (FileStream fs = System.IO.File.Create(aFilename))
@@ -836,7 +834,7 @@ namespace MelneTra.Forms
             {
                 // F1 opens the help file named in settings, relative to the program folder, with
                 // its associated application.
-                System.Diagnostics.Process.Start(Application.StartupPath + "\\" + ((Settings)Settings.Default).HelpFile);
+                System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, ((Settings)Settings.Default).HelpFile));
             }
             catch (Exception e)
             {

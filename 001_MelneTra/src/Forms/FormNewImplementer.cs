@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using MelneTra.Data;
 using MelneTra;
 using System.Text;
 namespace  MelneTra.Forms

@@ -19,31 +19,31 @@ namespace MelneTra.Forms
                 InitializeComponent();
                 // Removes the designer's "PAR" series so that only the per-ear series are drawn.
                 chartPAR.Series.Clear();
-                aSeriesPoints[(int)EarEnum.RightEar] = pSeriesPointsRight;
-                aSeriesPoints[(int)EarEnum.LeftEar] = pSeriesPointsLeft;
-                if (aSeriesPoints[(int)EarEnum.RightEar] != null)
+                aSeriesPoints[(int)EarEnum.Right] = pSeriesPointsRight;
+                aSeriesPoints[(int)EarEnum.Left] = pSeriesPointsLeft;
+                if (aSeriesPoints[(int)EarEnum.Right] != null)
                 {
-                    for (int iSeriesPoints = 0; iSeriesPoints < aSeriesPoints[(int)EarEnum.RightEar].Length; iSeriesPoints++)
+                    for (int iSeriesPoints = 0; iSeriesPoints < aSeriesPoints[(int)EarEnum.Right].Length; iSeriesPoints++)
                     {
-                        for (int iValue = 0; iValue < aSeriesPoints[(int)EarEnum.RightEar][iSeriesPoints].Values.Length; iValue++)
+                        for (int iValue = 0; iValue < aSeriesPoints[(int)EarEnum.Right][iSeriesPoints].Values.Length; iValue++)
                         {
                             // Stores 70 minus the attenuation, truncated to int, because the Y
                             // axis custom labels map value 70 to "0" down to value 0 to "70".
                             // Example: 25.6 dB becomes 44, which plots between labels "20" and
                             // "30" and reads as 26.
-                            aSeriesPoints[(int)EarEnum.RightEar][iSeriesPoints].Values[iValue] =
-                                (int)(70 - aSeriesPoints[(int)EarEnum.RightEar][iSeriesPoints].Values[iValue]);
+                            aSeriesPoints[(int)EarEnum.Right][iSeriesPoints].Values[iValue] =
+                                (int)(70 - aSeriesPoints[(int)EarEnum.Right][iSeriesPoints].Values[iValue]);
                         }
                     }
                 }
-                if (aSeriesPoints[(int)EarEnum.LeftEar] != null)
+                if (aSeriesPoints[(int)EarEnum.Left] != null)
                 {
-                    for (int iSeriesPoints = 0; iSeriesPoints < aSeriesPoints[(int)EarEnum.LeftEar].Length; iSeriesPoints++)
+                    for (int iSeriesPoints = 0; iSeriesPoints < aSeriesPoints[(int)EarEnum.Left].Length; iSeriesPoints++)
                     {
-                        for (int iValue = 0; iValue < aSeriesPoints[(int)EarEnum.LeftEar][iSeriesPoints].Values.Length; iValue++)
+                        for (int iValue = 0; iValue < aSeriesPoints[(int)EarEnum.Left][iSeriesPoints].Values.Length; iValue++)
                         {
-                            aSeriesPoints[(int)EarEnum.LeftEar][iSeriesPoints].Values[iValue] =
-                                (int)(70 - aSeriesPoints[(int)EarEnum.LeftEar][iSeriesPoints].Values[iValue]);
+                            aSeriesPoints[(int)EarEnum.Left][iSeriesPoints].Values[iValue] =
+                                (int)(70 - aSeriesPoints[(int)EarEnum.Left][iSeriesPoints].Values[iValue]);
                         }
                     }
                 }
@@ -77,8 +77,8 @@ namespace MelneTra.Forms
 
                 for (int iEar = 0; iEar < 2; iEar++)
                 {
-                    if ((iEar == (int)EarEnum.RightEar && aSeriesPoints[(int)EarEnum.RightEar] != null)
-                        || (iEar == (int)EarEnum.LeftEar && aSeriesPoints[(int)EarEnum.LeftEar] != null))
+                    if ((iEar == (int)EarEnum.Right && aSeriesPoints[(int)EarEnum.Right] != null)
+                        || (iEar == (int)EarEnum.Left && aSeriesPoints[(int)EarEnum.Left] != null))
                     {
                         series[iEar] = new Series();
                         seriesViewLine[iEar] = new LineSeriesView();
@@ -93,19 +93,19 @@ namespace MelneTra.Forms
                         series[iEar].ShowInLegend = true;
                         // Right ear is drawn in red with circles and left ear in blue with stars,
                         // so the two stay apart when both are shown.
-                        if (iEar == (int)EarEnum.RightEar)
+                        if (iEar == (int)EarEnum.Right)
                         {
                             ((DevExpress.XtraCharts.SimpleMarker)(seriesViewLine[iEar].LineMarkerOptions)
                                 ).Kind = DevExpress.XtraCharts.MarkerKind.Circle;
                             series[iEar].View.Color = Color.Red;
-                            series[iEar].Points.AddRange(aSeriesPoints[(int)EarEnum.RightEar]);
+                            series[iEar].Points.AddRange(aSeriesPoints[(int)EarEnum.Right]);
                         }
                         else
                         {
                             ((DevExpress.XtraCharts.SimpleMarker)(seriesViewLine[iEar].LineMarkerOptions)
                                 ).Kind = DevExpress.XtraCharts.MarkerKind.Star;
                             series[iEar].View.Color = Color.Blue;
-                            series[iEar].Points.AddRange(aSeriesPoints[(int)EarEnum.LeftEar]);
+                            series[iEar].Points.AddRange(aSeriesPoints[(int)EarEnum.Left]);
                         }
                         chartPAR.Series.AddRange(new Series[] { series[iEar] });
                     }
@@ -117,8 +117,8 @@ namespace MelneTra.Forms
                 chartPAR.Legend.SpacingVertical = 0;
                 // The legend is shown only when both ears are plotted, because a single line needs
                 // no key.
-                if (aSeriesPoints[(int)EarEnum.RightEar] !=null &&
-                    aSeriesPoints[(int)EarEnum.LeftEar] != null )
+                if (aSeriesPoints[(int)EarEnum.Right] !=null &&
+                    aSeriesPoints[(int)EarEnum.Left] != null )
                 {
                     chartPAR.Legend.Visible = true;
                 }

@@ -1273,7 +1273,7 @@ namespace MelneTra.Forms
                 // Quitting Excel, releasing the COM object and collecting lets the Excel process
                 // end. The catch block repeats these steps on failure.
                 excelApp.Quit();
-                Marshal.ReleaseComObject(excelApp);
+                if (Marshal.IsComObject(excelApp)) Marshal.ReleaseComObject(excelApp);
                 excelApp = null;
                 GC.Collect();
 
@@ -1285,7 +1285,7 @@ namespace MelneTra.Forms
             catch
             {
                 excelApp.Quit();
-                Marshal.ReleaseComObject(excelApp);
+                if (Marshal.IsComObject(excelApp)) Marshal.ReleaseComObject(excelApp);
                 excelApp = null;
                 GC.Collect();
 

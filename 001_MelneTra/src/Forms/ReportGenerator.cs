@@ -645,7 +645,7 @@ namespace MelneTra.Forms
         /// </summary>
         private Color mGetBackColour(PassFailEnum pStatus)
         {
-            if (pStatus == PassFailEnum.NoData) { return Color.FromName("White"); }
+            if (pStatus == PassFailEnum.Undefined) { return Color.FromName("White"); }
             else if (pStatus == PassFailEnum.Pass) { return Color.FromName("Green"); }
             else { return Color.FromName("Red"); }
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
 using MelneTra.Database.Results;
-using MelneTra.Database.Language;
 
 namespace MelneTra.Forms
 {
@@ -122,7 +121,7 @@ namespace MelneTra.Forms
                 // test type, baseline, earmuffs and validate controls are disabled.
                 if (aVisitRow != null)
                 {
-                    aReports = new ReportGenerator(ReportType.EntireVisit, false, new string[] { InfoClass.Instance.VisitRow.VisitGUID }, null, false, DateTime.Now, DateTime.Now, null);
+                    aReports = new ReportGenerator(ReportType.EndOfTest, false, new string[] { InfoClass.Instance.VisitRow.VisitGUID }, null, false, DateTime.Now, DateTime.Now, null);
                     memoEdit1.Enabled = false;
                     checkBoxBaseline.Enabled = false;
                     comboBoxTestType.Enabled = false;
@@ -131,7 +130,7 @@ namespace MelneTra.Forms
                 }
                 else
                 {
-                    aReports = new ReportGenerator(ReportType.EntireVisit, true, new string[] { InfoClass.Instance.VisitRow.VisitGUID }, null, false, DateTime.Now, DateTime.Now, null);
+                    aReports = new ReportGenerator(ReportType.EndOfTest, true, new string[] { InfoClass.Instance.VisitRow.VisitGUID }, null, false, DateTime.Now, DateTime.Now, null);
                 }
                 aPrintControl.PrintingSystem = aReports.Run();
                 aPrintControl.Dock = DockStyle.Fill;

@@ -256,11 +256,11 @@ namespace MelneTra.Forms
                 Double lMicSens = 0;
                 if (EarEnum.Left == aEar)
                 {
-                    String lSize = InfoClass.Instance.VisitRow.SizeLeft;
+                    String lSize = InfoClass.Instance.VisitRow.SizeLeft.ToString();
                 }
                 else
                 {
-                    String lSize = InfoClass.Instance.VisitRow.SizeRight;
+                    String lSize = InfoClass.Instance.VisitRow.SizeRight.ToString();
                 }               
                 // When no speaker sensitivity is set (zero), the fixed factor 707 is used.
                 // Otherwise the hardware row's speaker sensitivity scales the microphone

@@ -5,7 +5,7 @@ using MelneTra;
 
 namespace MelneTra.Forms
 {
-    public partial class ViewPersonalInformation : DevExpress.XtraEditors.XtraUserControl, MelneTra.Forms.IEARfitWindow
+    public partial class ViewPersonalInformation : DevExpress.XtraEditors.XtraUserControl, IEARfitWindow
     {
         /// <summary>
         /// Only a full (non-incremental) pass redraws the texts. Events are off meanwhile, so

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Drawing;
-using MelneTra.Entity;
-using JELib;
 
 namespace MelneTra.Forms
 {
