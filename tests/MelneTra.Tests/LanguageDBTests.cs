@@ -10,66 +10,6 @@ using Xunit;
 namespace MelneTra.Tests
 {
     /// <summary>
-    /// Makes Languages.mdb and Products.mdb from the scripts of 001_MelneTra/Database in a
-    /// temporary folder, makes that folder the DataDirectory and loads LanguageDB and ProductsDB
-    /// from it, in the current language the program starts with. Test classes that set the
-    /// DataDirectory share the collection "DataDirectory", so that they do not run at once.
-    /// </summary>
-    public abstract class DataDirectoryTest : IDisposable
-    {
-        private readonly string aFolder = Path.Combine(Path.GetTempPath(), "MelneTraData_" + Guid.NewGuid().ToString("N"));
-
-        protected DataDirectoryTest()
-        {
-            Directory.CreateDirectory(aFolder);
-            mSqlite("Languages", mScript("Languages.sql"));
-            mSqlite("Products", mScript("Products.sql"));
-            AppDomain.CurrentDomain.SetData("DataDirectory", aFolder);
-            mReload();
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(aFolder, true);
-        }
-
-        private static string mScript(string pName, [CallerFilePath] string pThisFile = "")
-        {
-            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(pThisFile), "..", "..", "001_MelneTra", "Database", pName));
-        }
-
-        // Runs SQL with sqlite3 on the database pName (e.g. "Languages") of the temporary folder.
-        protected void mSqlite(string pName, string pSql)
-        {
-            ProcessStartInfo lInfo = new ProcessStartInfo("sqlite3", "-bail \"" + Path.Combine(aFolder, pName + ".mdb") + "\"") { RedirectStandardInput = true, UseShellExecute = false };
-            using (Process lProcess = Process.Start(lInfo))
-            {
-                lProcess.StandardInput.Write(pSql);
-                lProcess.StandardInput.Close();
-                lProcess.WaitForExit();
-                Assert.Equal(0, lProcess.ExitCode);
-            }
-        }
-
-        protected static void mReload()
-        {
-            LanguageDB.mLoadDataSet();
-            InfoClass.Instance.Language = LanguageDB.mGetDefaultLanguage();
-            ProductsDB.mLoadDataSet();
-        }
-
-        // Adds a second language that translates only "Yes" and makes it the current language.
-        protected void mUseSecondLanguage()
-        {
-            mSqlite("Languages", "ALTER TABLE tbl_Translations ADD COLUMN Language2 TEXT;" +
-                "INSERT INTO tbl_Languages VALUES (2, 'Deutsch', 1, 0, 1, 'DejaVu Sans', 1);" +
-                "UPDATE tbl_Translations SET Language2 = 'Ja' WHERE Field = 'Yes';");
-            mReload();
-            InfoClass.Instance.Language = LanguageDB.mGetLanguage("Deutsch");
-        }
-    }
-
-    /// <summary>
     /// LanguageDB on the Languages database the build makes: the start language, translations,
     /// control mappings and countries.
     /// </summary>

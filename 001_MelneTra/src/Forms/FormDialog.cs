@@ -39,6 +39,7 @@ namespace MelneTra.Forms
                 this.textboxMessage.Name = "textboxMessage";
                 this.textboxMessage.Multiline = true;
                 this.textboxMessage.ReadOnly = true;
+                this.textboxMessage.TabStop = false;
                 this.textboxMessage.BorderStyle = BorderStyle.None;
                 this.textboxMessage.BackColor = SystemColors.Control;
                 this.textboxMessage.Location = new Point(56, 12);
