@@ -118,7 +118,9 @@ namespace DevExpress.XtraPrinting.Control
             if (this.aPrintingSystem != null)
             {
                 SizeF lPage = this.aPrintingSystem.mPageSize;
-                float lZoomX = (this.ClientSize.Width - (pColumns + 1) * cGap) / (pColumns * lPage.Width);
+                // Room is kept for the vertical scroll bar (Mono counts it in the client area).
+                int lWidth = this.ClientSize.Width - SystemInformation.VerticalScrollBarWidth;
+                float lZoomX = (lWidth - (pColumns + 1) * cGap) / (pColumns * lPage.Width);
                 float lZoomY = (this.ClientSize.Height - (pRows + 1) * cGap) / (pRows * lPage.Height);
                 this.Zoom = Math.Min(lZoomX, lZoomY);
             }
