@@ -196,14 +196,81 @@ INSERT INTO tbl_Translations (Field, Language1) VALUES
     ('_Product_CustomEarplug', 'Custom earplug'),
     ('_Size_Small', 'Small'),
     ('_Size_Standard', 'Standard'),
-    ('_Size_Medium1', 'Medium, generation 1'),
-    ('_Size_Large1', 'Large, generation 1'),
-    ('_Size_Medium2', 'Medium, generation 2'),
+    ('_Size_Medium1', 'Medium 1'),
+    ('_Size_Large1', 'Large 1'),
+    ('_Size_Medium2', 'Medium 2'),
     ('_Filter_Solid', 'Solid, no filter'),
     ('_Filter_Medium', 'Medium filter'),
     ('_Filter_Light', 'Light filter'),
     ('_TestPlug_Foam', 'Foam test plug'),
     ('_TestPlug_Custom', 'Custom test plug');
+
+-- The managers, the dialogs and the tool bar of the main window: captions, texts and tool tips by
+-- form type name and control name (Program.mSetLanguage); the rows of a tree list's columns name
+-- the column in ControlExtraInfo.
+INSERT INTO tbl_ControlMappings (ID, Form, Control, ControlExtraInfo, [Text], ToolTip) VALUES
+    (500, 'FormDialog', 'buttonOK', NULL, 'OK', NULL),
+    (501, 'FormDialog', 'buttonYes', NULL, 'Yes', NULL),
+    (502, 'FormDialog', 'buttonNo', NULL, 'No', NULL),
+    (503, 'FormDialog', 'buttonCancel', NULL, 'Cancel', NULL),
+    (510, 'FormAbout', 'FormAbout', NULL, 'About', NULL),
+    (511, 'FormAbout', 'labelVersion', NULL, 'Version', NULL),
+    (512, 'FormAbout', 'labelResultsDatabase', NULL, 'ResultsDatabase', NULL),
+    (513, 'FormAbout', 'labelLanguagesDatabase', NULL, 'LanguagesDatabase', NULL),
+    (514, 'FormAbout', 'labelUnitSerialNumber', NULL, 'SpeakerSerialNumber', NULL),
+    (515, 'FormAbout', 'labelFirmwareVersion', NULL, 'FirmwareVersion', NULL),
+    (516, 'FormAbout', 'buttonOK', NULL, 'OK', NULL),
+    (520, 'FormSettings', 'FormSettings', NULL, 'Settings', NULL),
+    (521, 'ViewPersonalInformation', 'buttonApply', NULL, 'Apply', NULL),
+    (522, 'ViewPersonalInformation', 'buttonCancel', NULL, 'Cancel', NULL),
+    (530, 'FormTestTip', 'FormTestTip', NULL, 'TestPlug', NULL),
+    (531, 'FormTestTip', 'buttonOK', NULL, 'OK', NULL),
+    (540, 'Results', 'groupcontrolView', NULL, 'Results', NULL),
+    (541, 'Results', 'labelPAR', NULL, 'PARBinaural', NULL),
+    (550, 'FormReportManager', 'treeListEmployeeVisit', NULL, NULL, NULL),
+    (551, 'FormReportManager', 'treeListEmployeeVisit', 'treeListColumnLastName', 'LastName', NULL),
+    (552, 'FormReportManager', 'treeListEmployeeVisit', 'treeListColumnFirstName', 'FirstName', NULL),
+    (553, 'FormReportManager', 'treeListEmployeeVisit', 'treeListColumnNumber', 'Number', NULL),
+    (554, 'FormReportManager', 'treeListEmployeeVisit', 'treeListColumnSection', 'Section', NULL),
+    (555, 'FormReportManager', 'treeListEmployeeVisit', 'treeListColumnFunction', 'Function', NULL),
+    (556, 'FormReportManager', 'treeListEmployeeVisit', 'treeListColumnSelection', 'Selection', NULL),
+    (560, 'FormMain', 'buttonPrevious', NULL, NULL, 'Previous'),
+    (561, 'FormMain', 'buttonNext', NULL, NULL, 'Next'),
+    (562, 'FormMain', 'buttonEmployeeManager', NULL, NULL, 'EmployeeManager'),
+    (563, 'FormMain', 'buttonSettings', NULL, NULL, 'Settings'),
+    (564, 'FormMain', 'buttonReportManager', NULL, NULL, 'ReportManager'),
+    (565, 'FormMain', 'buttonAbout', NULL, NULL, 'About'),
+    (566, 'FormMain', 'buttonPrintScreen', NULL, NULL, 'PrintScreen'),
+    (567, 'FormMain', 'comboboxLanguage', NULL, NULL, 'Language');
+
+INSERT INTO tbl_Translations (Field, Language1) VALUES
+    ('OK', 'OK'),
+    ('Cancel', 'Cancel'),
+    ('Apply', 'Apply'),
+    ('About', 'About MelneTra'),
+    ('Settings', 'Settings'),
+    ('Version', 'Version'),
+    ('ResultsDatabase', 'Results database'),
+    ('LanguagesDatabase', 'Languages database'),
+    ('FirmwareVersion', 'Firmware version'),
+    ('TestPlug', 'Test plug'),
+    ('Results', 'Results'),
+    ('Selection', 'Selected'),
+    ('Previous', 'Previous step'),
+    ('Next', 'Next step'),
+    ('EmployeeManager', 'Employee manager'),
+    ('ReportManager', 'Report manager'),
+    ('PrintScreen', 'Save a picture of the window on the desktop'),
+    ('Language', 'Language');
+
+-- The caption of an ear test view: Tests names its group after the view (RightEar, LeftEar).
+INSERT INTO tbl_ControlMappings (ID, Form, Control, ControlExtraInfo, [Text], ToolTip) VALUES
+    (600, 'Tests', 'RightEar', NULL, 'AttenuationRightEar', NULL),
+    (601, 'Tests', 'LeftEar', NULL, 'AttenuationLeftEar', NULL);
+
+INSERT INTO tbl_Translations (Field, Language1) VALUES
+    ('AttenuationRightEar', 'Attenuation Measurement on the Right Ear'),
+    ('AttenuationLeftEar', 'Attenuation Measurement on the Left Ear');
 
 -- ISO 3166-1 numeric codes with their English names.
 INSERT INTO tbl_Countries (ID, Country) VALUES

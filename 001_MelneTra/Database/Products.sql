@@ -38,9 +38,9 @@ INSERT INTO tbl_Product (ProductID, LanguageDBField, DefaultCaption, FamilyID, [
 INSERT INTO tbl_Size (SizeID, LanguageDBField, DefaultCaption) VALUES
     (1, '_Size_Small', 'Small'),
     (2, '_Size_Standard', 'Standard'),
-    (3, '_Size_Medium1', 'Medium, generation 1'),
-    (4, '_Size_Large1', 'Large, generation 1'),
-    (5, '_Size_Medium2', 'Medium, generation 2');
+    (3, '_Size_Medium1', 'Medium 1'),
+    (4, '_Size_Large1', 'Large 1'),
+    (5, '_Size_Medium2', 'Medium 2');
 INSERT INTO tbl_TestPlugs (TestPlugID, LanguageDBField, DefaultCaption, [Image]) VALUES
     (1, '_TestPlug_Foam', 'Foam test plug', X'89504E470D0A1A0A0000000D4948445200000020000000200806000000737A7AF40000002B4944415478DAEDCE21010000000220FF9FD61916029DB4CD53040404040404040404040404040404DE8101F056F4A6F49A48260000000049454E44AE426082'),
     (2, '_TestPlug_Custom', 'Custom test plug', X'89504E470D0A1A0A0000000D4948445200000020000000200806000000737A7AF40000002B4944415478DAEDCE21010000000220FF9FD61916029DB4CD53040404040404040404040404040404DE8101F056F4A6F49A48260000000049454E44AE426082');

@@ -476,6 +476,20 @@ namespace MelneTra {
             }
         }
 		
+        /// <summary>
+        /// Opens a document (help page, exported file) with the application registered for it.
+        /// Mono's shell execute on Linux never hands a document on to xdg-open, so there
+        /// xdg-open is started directly.
+        /// </summary>
+        public static Process mStartFile(string pFileName)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                return Process.Start(new ProcessStartInfo("xdg-open", "\"" + pFileName + "\"") { UseShellExecute = false });
+            }
+            return Process.Start(pFileName);
+        }
+
 		[STAThread]
 		static void Main() {
             try

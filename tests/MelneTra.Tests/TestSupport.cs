@@ -31,6 +31,7 @@ namespace MelneTra.Tests
             mReload();
             InfoClass.Instance.mResetInfo(ViewEnum.Welcome);
             InfoClass.Instance.ImplementerRow = null;
+            InfoClass.Instance.HWIsPresent = false;
         }
 
         public void Dispose()
@@ -103,6 +104,9 @@ namespace MelneTra.Tests
     {
         private readonly Timer aTimer = new Timer { Interval = 50 };
         public readonly List<string> Messages = new List<string>();
+        // The file an Open or Save file dialog is answered with (typed into its file name box);
+        // null answers it with Cancel like any other window.
+        public string FileName;
 
         public DialogAnswerer(DialogResult pAnswer = DialogResult.OK)
         {
@@ -114,6 +118,11 @@ namespace MelneTra.Tests
                     {
                         Messages.Add(lForm.Controls.Find("textboxMessage", true).Single().Text);
                         lForm.DialogResult = pAnswer;
+                    }
+                    else if (FileName != null && lForm.AcceptButton is Button && lForm.Controls.OfType<ComboBox>().Any(c => c.DropDownStyle == ComboBoxStyle.DropDown))
+                    {
+                        lForm.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
+                        ((Button)lForm.AcceptButton).PerformClick();
                     }
                     else
                     {

@@ -329,6 +329,8 @@ namespace MelneTra.Forms
             bool vOk = true;
             for (int i = 0; i < this.groupboxAudiogramNumbers.Controls.Count; i++)
             {
+                // Mono's ErrorProvider adds its error icons to the same group box: they are no levels.
+                if (!(this.groupboxAudiogramNumbers.Controls[i] is TextBox)) continue;
                 try
                 {
                     // Only whole numbers pass this check. "12.5", an empty box or any other text

@@ -71,6 +71,8 @@ namespace MelneTra.Forms
                 this.Controls.Add(this.pictureboxIcon);
                 this.Controls.Add(this.textboxMessage);
                 this.Controls.Add(this.panelButtons);
+                // The first button added (No or Cancel) would take the focus, and Enter would press it.
+                this.ActiveControl = (Control)this.AcceptButton;
                 mAdjustCulture(false);
             }
             catch

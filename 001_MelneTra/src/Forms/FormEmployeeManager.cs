@@ -1494,11 +1494,11 @@ namespace MelneTra.Forms
             pConnection.Close();
             if (pConnection.ConnectionString.Contains("Extended Properties='text"))
             {
-                Process.Start(Path.Combine(pConnection.DataSource, pTableName));
+                Program.mStartFile(Path.Combine(pConnection.DataSource, pTableName));
             }
             else
             {
-                Process.Start(pConnection.DataSource);
+                Program.mStartFile(pConnection.DataSource);
             }
             return failed;
         }
@@ -1806,6 +1806,9 @@ namespace MelneTra.Forms
 
         private void SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Mono builds a grid's columns again when its tab page is shown: the keys stay hidden.
+            this.dgCompany.Columns["CompanyGUID"].Visible = this.dgEmployee.Columns["CompanyGUID"].Visible = this.dgEmployee.Columns["EmployeeGUID"].Visible = false;
+            this.dgAudiogram.Columns["AudiogramGUID"].Visible = this.dgAudiogram.Columns["EmployeeGUID"].Visible = false;
             this.mButtonsUpdateAll();
         }
 

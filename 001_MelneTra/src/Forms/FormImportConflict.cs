@@ -64,6 +64,15 @@ namespace MelneTra.Forms
             return(aOldRecordKept);
         }
 
+        // Mono builds the grids' columns again when the form is shown: the keys stay hidden.
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            foreach (DataGridView lGrid in new DataGridView[] { dgExisting, dgNew, dgResult })
+                foreach (string lKey in new string[] { "CompanyGUID", "EmployeeGUID", "CountryCode" })
+                    if (lGrid.Columns.Contains(lKey)) lGrid.Columns[lKey].Visible = false;
+        }
+
         public void mAdjustCulture(Boolean pIncremental)
         {
             // View events stay off while the language is applied, so FormMain does not react to

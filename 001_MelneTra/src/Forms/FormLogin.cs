@@ -249,7 +249,7 @@ namespace MelneTra.Forms
                 // The help file path is taken relative to the program folder. If opening it fails,
                 // only the error is shown; the application is not shut down, unlike the other
                 // handlers.
-                Process.Start(System.IO.Path.Combine(Application.StartupPath, Properties.Settings.Default.HelpFile));
+                Program.mStartFile(System.IO.Path.Combine(Application.StartupPath, Properties.Settings.Default.HelpFile));
             }
             catch (Exception ex)
             {

@@ -274,7 +274,8 @@ namespace MelneTra.Forms
             // panelViewContainer
             // 
             this.panelViewContainer.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.panelViewContainer.AutoSize = true;
+            // Mono does not stretch an AutoSize panel by its anchors, so the views would not fill the window.
+            this.panelViewContainer.AutoSize = false;
             this.panelViewContainer.Location = new System.Drawing.Point(237, 74);
             this.panelViewContainer.Name = "panelViewContainer";
             this.panelViewContainer.Size = new System.Drawing.Size(544, 446);

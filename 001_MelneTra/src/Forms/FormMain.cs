@@ -567,6 +567,8 @@ namespace MelneTra.Forms
                 aFilename = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + Path.DirectorySeparatorChar
                     + DateTime.Now.Year.ToString(@"d4") + DateTime.Now.Month.ToString(@"d2") + DateTime.Now.Day.ToString(@"d2") + "_"
                     + DateTime.Now.Hour.ToString(@"d2") + DateTime.Now.Minute.ToString(@"d2") + DateTime.Now.Second.ToString(@"d2") + ".jpg";
+                // A desktop folder always exists on Windows; under Mono on Linux it may be missing.
+                Directory.CreateDirectory(Path.GetDirectoryName(aFilename));
                 using (FileStream fs = System.IO.File.Create(aFilename))
                 {
                     bmp.Save(fs, ImageFormat.Jpeg);
@@ -834,7 +836,7 @@ namespace MelneTra.Forms
             {
                 // F1 opens the help file named in settings, relative to the program folder, with
                 // its associated application.
-                System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, ((Settings)Settings.Default).HelpFile));
+                Program.mStartFile(Path.Combine(Application.StartupPath, ((Settings)Settings.Default).HelpFile));
             }
             catch (Exception e)
             {
@@ -916,6 +918,9 @@ namespace MelneTra.Forms
                     InfoClass.Instance.mResetInfo(viewType);
                     mUpdateNavSummaryItems(viewType);
                 }
+                // The ears' PARs were refreshed above before mResetInfo cleared them.
+                mUpdatePARValRight();
+                mUpdatePARValLeft();
                 aNavigator.mNavBarDisableItemsAfter(pView);
             }
             catch(Exception e)

@@ -1278,7 +1278,7 @@ namespace MelneTra.Forms
                 GC.Collect();
 
                 // Opens the saved workbook with the program registered for .xls files.
-                Process.Start(pFileName);
+                Program.mStartFile(pFileName);
 
                 new FormDialog("", LanguageDB.mGetValue("OperationSuccess"), MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
             }

@@ -59,6 +59,8 @@ namespace MelneTra.Forms
             // labelProduct
             // 
             this.labelProduct.Font = new System.Drawing.Font("Tahoma", 15.75F);
+            // The language font may be wider than Tahoma: a fixed width would wrap the product's name out of sight.
+            this.labelProduct.AutoSize = true;
             this.labelProduct.Location = new System.Drawing.Point(10, 71);
             this.labelProduct.Name = "labelProduct";
             this.labelProduct.Size = new System.Drawing.Size(163, 25);

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.SimpleButton: a Windows Forms Button (Click, DialogResult, Enter key) with the
 // image left of the text, the appearance font when the designer set one, and a hover tooltip.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -61,6 +62,19 @@ namespace DevExpress.XtraEditors
                 aToolTip = value;
                 mApplyToolTip();
             }
+        }
+
+        // DevExpress wraps a long caption beside the image. Mono's Button cuts such a caption to one line, but it
+        // wraps a caption laid over the image when the text rectangle is padded past the image.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            if (Appearance.TextOptions.WordWrap == WordWrap.Wrap && Image != null && TextImageRelation == TextImageRelation.ImageBeforeText)
+            {
+                TextImageRelation = TextImageRelation.Overlay;
+                ImageAlign = ContentAlignment.MiddleLeft;
+                Padding = new Padding(Image.Width + 4, 0, 0, 0);
+            }
+            base.OnHandleCreated(e);
         }
 
         private void mApplyToolTip()

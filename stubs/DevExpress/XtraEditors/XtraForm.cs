@@ -20,6 +20,17 @@ namespace DevExpress.XtraEditors
             }
             base.OnLoad(e);
         }
+
+        // F1 asks the form for help, as it does on Windows (Mono's forms never raise HelpRequested).
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.F1)
+            {
+                OnHelpRequested(new HelpEventArgs(MousePosition));
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     public class XtraUserControl : UserControl

@@ -78,6 +78,16 @@ namespace DevExpress.XtraPrinting.Preview
                 return;
             }
             this.aBuilt = true;
+            // A dock control the designer gave no side takes the side of its place in DockControls, which the
+            // designer fills with the top, bottom, left and right ones in that order.
+            DockStyle[] lSides = { DockStyle.Top, DockStyle.Bottom, DockStyle.Left, DockStyle.Right };
+            for (int i = 0; i < this.DockControls.Count && i < lSides.Length; i++)
+            {
+                if (this.DockControls[i].Dock == DockStyle.None)
+                {
+                    this.DockControls[i].Dock = lSides[i];
+                }
+            }
             foreach (BarItem lItem in this.Items)
             {
                 if (lItem is PrintPreviewBarItem)
