@@ -1,7 +1,5 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Runtime.CompilerServices;
 using DatabaseUpdateTool;
 using Xunit;
 
@@ -30,22 +28,12 @@ namespace MelneTra.Tests
         // Runs a script with sqlite3 on a database file of the temporary folder; returns its path.
         private string mSqlite(string pFile, string pScript)
         {
-            string lPath = Path.Combine(aFolder, pFile);
-            ProcessStartInfo lInfo = new ProcessStartInfo("sqlite3", "\"" + lPath + "\"") { RedirectStandardInput = true, UseShellExecute = false };
-            using (Process lProcess = Process.Start(lInfo))
-            {
-                lProcess.StandardInput.Write(pScript);
-                lProcess.StandardInput.Close();
-                lProcess.WaitForExit();
-                Assert.Equal(0, lProcess.ExitCode);
-            }
-            return lPath;
+            return DataDirectoryTest.mSqliteFile(Path.Combine(aFolder, pFile), pScript);
         }
 
-        private string mResultsDB(string pMoreSql = "", [CallerFilePath] string pThisFile = "")
+        private string mResultsDB(string pMoreSql = "")
         {
-            string lScript = File.ReadAllText(Path.Combine(Path.GetDirectoryName(pThisFile), "..", "..", "001_MelneTra", "Database", "Results.sql"));
-            return mSqlite("Results.mdb", lScript + pMoreSql);
+            return mSqlite("Results.mdb", DataDirectoryTest.mScript("Results.sql") + pMoreSql);
         }
 
         [Fact]

@@ -1,7 +1,5 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using MelneTra.Database.Products;
 using MelneTra.Forms;
 using Xunit;
 
@@ -71,10 +69,7 @@ namespace MelneTra.Tests
             Assert.Equal(0, new FormHWDetect().mDetectHardware());
             InfoClass.Instance.JVXProductRow = ProductsDB.mJVX3ProductRowGet(1);
             InfoClass.Instance.JVX3ProductFiltersRow = ProductsDB.mJVX3ProductFiltersRowsGet(1);
-            ProductsDataSet.tbl_JVX3CalibrationRow[] lLimits = ProductsDB.mJVX3CalibrationRowsGet();
-            InfoClass.Instance.JVX3CalibrationClass = new JVX3CalibrationClass();
-            Assert.Equal(-1, InfoClass.Instance.JVX3CalibrationClass.mStartCalibration(EarEnum.Binaural, "1234", 12.3456,
-                lLimits.Select(r => r.FactoryMax).ToArray(), lLimits.Select(r => r.FactoryMin).ToArray(), new double[512], new double[512]));
+            Assert.Equal(-1, mCalibrateFirstTime());
 
             double lMicSens = InfoClass.Instance.JVX3CalibrationClass.MicrophoneSensitivity(EarEnum.Right) * InfoClass.Instance.HardwareRow.SpeakerSensitivity;
             Assert.Equal(0, new JVX3TestClass().mTestAndAttenuation(EarEnum.Right, lMicSens));

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using MelneTra.Database.Products;
 using MelneTra.Forms;
 using Xunit;
 
@@ -80,6 +81,16 @@ namespace MelneTra.Tests
                 "UPDATE tbl_Translations SET Language2 = 'Ja' WHERE Field = 'Yes';");
             mReload();
             InfoClass.Instance.Language = LanguageDB.mGetLanguage("Deutsch");
+        }
+
+        // Calibrates microphone 1234 of the detected unit for both ears against the factory limits, as a
+        // first calibration does; returns the calibration status.
+        protected static int mCalibrateFirstTime()
+        {
+            ProductsDataSet.tbl_JVX3CalibrationRow[] lLimits = ProductsDB.mJVX3CalibrationRowsGet();
+            InfoClass.Instance.JVX3CalibrationClass = new JVX3CalibrationClass();
+            return InfoClass.Instance.JVX3CalibrationClass.mStartCalibration(EarEnum.Binaural, "1234", 12.3456,
+                lLimits.Select(r => r.FactoryMax).ToArray(), lLimits.Select(r => r.FactoryMin).ToArray(), new double[512], new double[512]);
         }
 
         // The control named pName on pRoot or below it.

@@ -50,10 +50,7 @@ namespace MelneTra.Tests
             InfoClass.Instance.ImplementerRow = ResultsDB.mImplementerRowGet("TESTER");
             Assert.Equal(0, new FormHWDetect().mDetectHardware());
             InfoClass.Instance.MicrophoneRow = ResultsDB.mMicrophoneRowGet("M1");
-            ProductsDataSet.tbl_JVX3CalibrationRow[] lLimits = ProductsDB.mJVX3CalibrationRowsGet();
-            InfoClass.Instance.JVX3CalibrationClass = new JVX3CalibrationClass();
-            InfoClass.Instance.JVX3CalibrationClass.mStartCalibration(EarEnum.Binaural, "1234", 12.3456,
-                lLimits.Select(r => r.FactoryMax).ToArray(), lLimits.Select(r => r.FactoryMin).ToArray(), new double[512], new double[512]);
+            mCalibrateFirstTime();
         }
 
         void IDisposable.Dispose()
