@@ -490,6 +490,20 @@ namespace MelneTra {
             return Process.Start(pFileName);
         }
 
+        private static bool mRunsThisProgram(int pProcessId)
+        {
+            try
+            {
+                string tFile = System.IO.Path.GetFileName(Application.ExecutablePath);
+                return Array.Exists(System.IO.File.ReadAllText("/proc/" + pProcessId + "/cmdline").Split('\0'), a => System.IO.Path.GetFileName(a) == tFile);
+            }
+            catch
+            {
+                // The process has ended or its command line cannot be read.
+                return false;
+            }
+        }
+
 		[STAThread]
 		static void Main() {
             try
@@ -500,6 +514,12 @@ namespace MelneTra {
 
                 Process tCurrentProc = Process.GetCurrentProcess();
                 Process[] tProcs = Process.GetProcessesByName(tCurrentProc.ProcessName, Environment.MachineName);
+                // Under Mono every other copy is named after the runtime, so there the copies are
+                // the processes whose command line names this program's file.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    tProcs = Array.FindAll(Process.GetProcesses(), p => mRunsThisProgram(p.Id));
+                }
                 // The list includes this process, so more than one entry means another copy with
                 // the same process name is running.
                 if (tProcs.GetLength(0) > 1)
