@@ -13,7 +13,7 @@ using Xunit;
 namespace MelneTra.Tests
 {
     /// <summary>
-    /// The wizard from the employee step to the reports, through the main window and its views as
+    /// The wizard from the calibration to the reports, through the main window and its views as
     /// the user drives them (Next, the views' own buttons and lists), on the device stand-in with a
     /// calibrated microphone. Every modal window is answered by the DialogAnswerer aAnswerer.
     /// </summary>
@@ -189,6 +189,101 @@ namespace MelneTra.Tests
                 pOpen();
             }
             aAnswerer = new DialogAnswerer();
+        }
+
+        // ---- J8: calibrate the microphone ----
+
+        [Fact]
+        public void OnlyAMatchingMicrophoneIsCalibratedAndStoredAndItUnlocksTheCompanyStep()
+        {
+            mSeed("Results", "DELETE FROM tbl_Microphone;");
+            Main.Show();
+            Main.mResetViews(ViewEnum.Welcome);
+            Main.mUpdateDisplay(ViewEnum.Welcome);
+            mNext();
+            Control lView = mShown();
+            Assert.IsType<Calibration>(lView);
+            mControl<Control>(lView, "texteditMicrophoneSensitivity").Text = "12.3456";
+
+            mControl<Control>(lView, "comboBoxMicrophoneSerialNumber").Text = "1235";
+            mClick(lView, "buttonStartCalibration");
+            Assert.Equal("The serial number and the sensitivity of the microphone do not match.", aAnswerer.Messages.Last());
+            Assert.Equal(NavStatusEnum.Disable, mStatus(ViewEnum.Company));
+
+            mControl<Control>(lView, "comboBoxMicrophoneSerialNumber").Text = "1234";
+            mClick(lView, "buttonStartCalibration");
+            Assert.Equal(NavStatusEnum.Passed, mStatus(ViewEnum.Calibration));
+            Assert.Equal(NavStatusEnum.Enable, mStatus(ViewEnum.Company));
+            ResultsDB.mLoadDataSet();
+            ResultsDataSet.tbl_MicrophoneRow lMicrophone = ResultsDB.ds.tbl_Microphone.Rows.Cast<ResultsDataSet.tbl_MicrophoneRow>().Single();
+            Assert.Equal(new object[] { "1234", 12.3456 }, new object[] { lMicrophone.MicrophoneSN, lMicrophone.MicrophoneSensitivity });
+            Assert.Equal(512, ResultsDB.mCalibrationRowsGet(lMicrophone.MicrophoneGUID).Length);
+            mNext();
+            Assert.IsType<Company>(mShown());
+        }
+
+        // ---- J9: choose, add and delete companies ----
+
+        [Fact]
+        public void TheChosenCompanyBecomesTheVisitsAndOpensTheEmployeeStep()
+        {
+            mSeed("Results", "INSERT INTO tbl_Company VALUES ('C2','Zeta Mills',840,85,'','','','');");
+            Control lView = mWalkTo(ViewEnum.Company);
+            DataGridView lGrid = mControl<DataGridView>(lView, "dgCompany");
+            lGrid.ClearSelection();
+            lGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Name"].Value == "Zeta Mills").Selected = true;
+            mNext();
+
+            Assert.IsType<Employee>(mShown());
+            Assert.Equal("C2", InfoClass.Instance.CompanyRow.CompanyGUID);
+            Assert.Equal(NavStatusEnum.Passed, mStatus(ViewEnum.Company));
+        }
+
+        [Fact]
+        public void OnlyACompanyWithAPELFrom80To90IsStoredAndListed()
+        {
+            Control lView = mWalkTo(ViewEnum.Company);
+            List<int> lStored = new List<int>();
+            mInModal<FormAddCompany>(() => mClick(lView, "buttonAddCompany"), f =>
+            {
+                mControl<TextBox>(f, "textboxCompany").Text = "Beta Forge";
+                mControl<ComboBox>(f, "comboBoxCountry").SelectedItem = "Algeria";
+                foreach (string lPEL in new[] { "79", "91", "90" })
+                {
+                    mControl<TextBox>(f, "textboxPEL").Text = lPEL;
+                    mClick(f, "buttonApply");
+                    lStored.Add(ResultsDB.mCompanyDataTable().Rows.Count);
+                }
+                f.Close();
+            });
+
+            Assert.Equal(new[] { 1, 1, 2 }, lStored);
+            ResultsDB.mLoadDataSet();
+            ResultsDataSet.tbl_CompanyRow lCompany = ResultsDB.ds.tbl_Company.Rows.Cast<ResultsDataSet.tbl_CompanyRow>().Single(r => r.Name == "Beta Forge");
+            Assert.Equal(new object[] { 90.0, 12 }, new object[] { lCompany.PEL, lCompany.CountryCode });
+            DataGridView lGrid = mControl<DataGridView>(lView, "dgCompany");
+            Assert.Equal(new[] { "Acme Works", "Beta Forge" }, lGrid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Name"].Value));
+            Assert.Equal("Beta Forge", lGrid.SelectedRows[0].Cells["Name"].Value);
+        }
+
+        [Fact]
+        public void DeletingACompanyRemovesItUnlessItHasVisits()
+        {
+            mSeed("Results", cVisit + "INSERT INTO tbl_Company VALUES ('C2','Zeta Mills',840,85,'','','','');");
+            Control lView = mWalkTo(ViewEnum.Company);
+            DataGridView lGrid = mControl<DataGridView>(lView, "dgCompany");
+            foreach (string lName in new[] { "Acme Works", "Zeta Mills" })
+            {
+                lGrid.ClearSelection();
+                lGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Name"].Value == lName).Selected = true;
+                mClick(lView, "buttonDeleteCompany");
+            }
+
+            Assert.Contains(aAnswerer.Messages, m => m == "This company cannot be deleted because data is associated with it.");
+            Assert.Equal(new[] { "Acme Works" }, lGrid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Name"].Value));
+            ResultsDB.mLoadDataSet();
+            Assert.Null(ResultsDB.mCompanyRowGet("C2"));
+            Assert.NotNull(ResultsDB.mCompanyRowGet("C1"));
         }
 
         // ---- J10: choose the employee, start the visit ----
