@@ -490,12 +490,12 @@ namespace MelneTra {
             return Process.Start(pFileName);
         }
 
-        private static bool mRunsThisProgram(int pProcessId)
+        // Whether an argument of the process's command line is a path of the file pFile.
+        private static bool mRunsThisProgram(int pProcessId, string pFile)
         {
             try
             {
-                string tFile = System.IO.Path.GetFileName(Application.ExecutablePath);
-                return Array.Exists(System.IO.File.ReadAllText("/proc/" + pProcessId + "/cmdline").Split('\0'), a => System.IO.Path.GetFileName(a) == tFile);
+                return Array.Exists(System.IO.File.ReadAllText("/proc/" + pProcessId + "/cmdline").Split('\0'), a => System.IO.Path.GetFileName(a) == pFile);
             }
             catch
             {
@@ -513,12 +513,17 @@ namespace MelneTra {
                 InfoClass.Instance.Language = LanguageDB.mGetDefaultLanguage();
 
                 Process tCurrentProc = Process.GetCurrentProcess();
-                Process[] tProcs = Process.GetProcessesByName(tCurrentProc.ProcessName, Environment.MachineName);
+                Process[] tProcs;
                 // Under Mono every other copy is named after the runtime, so there the copies are
                 // the processes whose command line names this program's file.
                 if (Environment.OSVersion.Platform == PlatformID.Unix)
                 {
-                    tProcs = Array.FindAll(Process.GetProcesses(), p => mRunsThisProgram(p.Id));
+                    string tFile = System.IO.Path.GetFileName(Application.ExecutablePath);
+                    tProcs = Array.FindAll(Process.GetProcesses(), p => mRunsThisProgram(p.Id, tFile));
+                }
+                else
+                {
+                    tProcs = Process.GetProcessesByName(tCurrentProc.ProcessName, Environment.MachineName);
                 }
                 // The list includes this process, so more than one entry means another copy with
                 // the same process name is running.
