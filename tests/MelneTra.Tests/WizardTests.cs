@@ -34,6 +34,9 @@ namespace MelneTra.Tests
             "INSERT INTO tbl_Visit VALUES ('V1','C1','E1','A1','M1','TESTER',95,'2026-03-02 10:00:00','00:12:00','1.0.0.0'," +
             "'2026-01-01 00:00:00',1,2,1,1,3,3,'',1,0,0,1,1,1,1);";
 
+        // A second company, C2, with no employees and no visits.
+        private const string cCompanyWithoutEmployees = "INSERT INTO tbl_Company VALUES ('C2','Zeta Mills',840,85,'','','','');";
+
         private DialogAnswerer aAnswerer = new DialogAnswerer();
 
         public WizardTests()
@@ -122,9 +125,14 @@ namespace MelneTra.Tests
 
         private static void mSelectEmployee(Control pView, string pLastName)
         {
-            DataGridView lGrid = mControl<DataGridView>(pView, "dgEmployee");
-            lGrid.ClearSelection();
-            lGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["LastName"].Value == pLastName).Selected = true;
+            mSelectRow(mControl<DataGridView>(pView, "dgEmployee"), "LastName", pLastName);
+        }
+
+        // Selects the one row of pGrid whose column pColumn holds pValue, as a click on it does.
+        private static void mSelectRow(DataGridView pGrid, string pColumn, string pValue)
+        {
+            pGrid.ClearSelection();
+            pGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[pColumn].Value == pValue).Selected = true;
         }
 
         // Sizes are chosen from the lists; the binaural list, as the program wires it, takes the choice on
@@ -227,11 +235,10 @@ namespace MelneTra.Tests
         [Fact]
         public void TheChosenCompanyBecomesTheVisitsAndOpensTheEmployeeStep()
         {
-            mSeed("Results", "INSERT INTO tbl_Company VALUES ('C2','Zeta Mills',840,85,'','','','');");
+            mSeed("Results", cCompanyWithoutEmployees);
             Control lView = mWalkTo(ViewEnum.Company);
             DataGridView lGrid = mControl<DataGridView>(lView, "dgCompany");
-            lGrid.ClearSelection();
-            lGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Name"].Value == "Zeta Mills").Selected = true;
+            mSelectRow(lGrid, "Name", "Zeta Mills");
             mNext();
 
             Assert.IsType<Employee>(mShown());
@@ -269,13 +276,12 @@ namespace MelneTra.Tests
         [Fact]
         public void DeletingACompanyRemovesItUnlessItHasVisits()
         {
-            mSeed("Results", cVisit + "INSERT INTO tbl_Company VALUES ('C2','Zeta Mills',840,85,'','','','');");
+            mSeed("Results", cVisit + cCompanyWithoutEmployees);
             Control lView = mWalkTo(ViewEnum.Company);
             DataGridView lGrid = mControl<DataGridView>(lView, "dgCompany");
             foreach (string lName in new[] { "Acme Works", "Zeta Mills" })
             {
-                lGrid.ClearSelection();
-                lGrid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Name"].Value == lName).Selected = true;
+                mSelectRow(lGrid, "Name", lName);
                 mClick(lView, "buttonDeleteCompany");
             }
 
