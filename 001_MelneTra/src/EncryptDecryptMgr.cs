@@ -44,9 +44,12 @@ namespace MelneTra
                                             Decryptor,
                                             CryptoStreamMode.Read);
             byte[] plainTextBytes = new byte[cipherTextBytes.Length];
-            int decryptedByteCount = cryptoStream.Read(plainTextBytes, 
-                                                        0, 
-                                                        plainTextBytes.Length);
+            int decryptedByteCount = 0;
+            int bytesRead;
+            while ((bytesRead = cryptoStream.Read(plainTextBytes, 
+                                                        decryptedByteCount, 
+                                                        plainTextBytes.Length - decryptedByteCount)) > 0)
+                decryptedByteCount += bytesRead;
             memoryStream.Close();
             cryptoStream.Close();
             return Encoding.UTF8.GetString(plainTextBytes, 0, decryptedByteCount); 
