@@ -192,7 +192,13 @@ namespace MelneTra.Forms
                                              catch
                                              {
                                                  string bString = string.Format("Error - Calibration date is on the wrong format: " + SN_split[0].ToString());
-                                                 InfoClass.Instance.SpkrCalDate = mGetMicrophoneBurnDate();
+                                                 try
+                                                 {
+                                                     InfoClass.Instance.SpkrCalDate = mGetMicrophoneBurnDate();
+                                                 }
+                                                 catch (FormatException)
+                                                 {
+                                                 }
                                              }
                                         }
 
@@ -295,7 +301,7 @@ namespace MelneTra.Forms
                 // Driver libraries reporting version 2.7 or lower are rejected with -1. By this
                 // point HWIsPresent and the unit values are already set, and the database is not
                 // updated.
-                if (aDllVersion <= 2.7)
+                if (aDllVersion <= 2.7f)
                 {
                     string aCaption = LanguageDB.mGetValue("HardwareDetectProcess");
                     aOldDllMessage = String.Format(LanguageDB.mGetValue("DllIsTooOld"), LanguageDB.mGetValue("MelneTra"), aDllVersion.ToString());
