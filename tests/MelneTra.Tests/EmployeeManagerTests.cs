@@ -248,6 +248,15 @@ namespace MelneTra.Tests
             }
             Assert.Contains("Smith|Anna|110|N1|Welding|Operator", mEmployees("C1"));
             FormImportConflict.mResetApplyToAll();
+
+            // "Add" keeps the stored record and stores the new one under the last name with a free number.
+            using (FormImportConflict lForm = new FormImportConflict(ResultsDB.mEmployeeRowGet("E1"), lImported(95)))
+            {
+                lForm.Show();
+                mCheck(lForm, "radioButtonAdd");
+                mClick(lForm, "buttonProceed");
+            }
+            Assert.Equal(new[] { "Brown|Carl|85|N3|Store|Clerk", "Jones|Bob|0|N2|Paint|Sprayer", "Smith_1|Anna|95||Welding|", "Smith|Anna|110|N1|Welding|Operator" }, mEmployees("C1"));
         }
 
         [Theory]

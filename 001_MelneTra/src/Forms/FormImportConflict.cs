@@ -348,6 +348,7 @@ namespace MelneTra.Forms
                         sel = ResultsDB.mEmployeeDataTable(dtResult.Rows[0]["CompanyGUID"].ToString()).Select("LastName='" + dtResult.Rows[0]["LastName"].ToString().Replace("'", "''") + "_" + i + "'");
                     }
                 } while (sel.Length != 0);
+                dtResult.Rows[0][pCompanyImport ? "Name" : "LastName"] = dtResult.Rows[0][pCompanyImport ? "Name" : "LastName"].ToString() + "_" + i;
                 // Adds the existing record as a second row, so the result grid shows both entries
                 // that remain after the add. Only row 0 is saved.
                 DataRow row = dtResult.NewRow();
