@@ -227,7 +227,14 @@ namespace MelneTra.Forms
         {
             try
             {
-                if (buttonLogin.Enabled)
+                // Focus is left in the combo while the typed code is the start of a longer listed
+                // code, so that code can still be typed on.
+                bool lLongerCodeListed = false;
+                foreach (object lItem in comboboxUserName.Items)
+                {
+                    lLongerCodeListed |= lItem.ToString().Length > comboboxUserName.Text.Length && lItem.ToString().StartsWith(comboboxUserName.Text.ToUpper());
+                }
+                if (buttonLogin.Enabled && !(comboboxUserName.Focused && lLongerCodeListed))
                 {
                     // Moving focus to the login button once it becomes enabled lets Enter confirm
                     // the selected code.
