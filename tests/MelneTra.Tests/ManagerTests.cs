@@ -296,7 +296,9 @@ namespace MelneTra.Tests
         [Fact]
         public void ExcelExportWritesAWorkbookWithARowPerSelectedVisit()
         {
-            mSeedVisits();
+            // A note with an apostrophe is written as it is.
+            mSqlite("Results", cVisits + "UPDATE tbl_Visit SET VisitNotes = 'Smith''s first' WHERE VisitGUID = 'V1';");
+            mReload();
             mOpened();
             string lFile = Path.Combine(aFolder, "export.xls");
             using (FormReportManager lForm = new FormReportManager())
@@ -320,7 +322,7 @@ namespace MelneTra.Tests
                 string[] lCells = Enumerable.Range(0, 32).Select(c => lV1.GetCell(c) == null ? "" : lV1.GetCell(c).ToString()).ToArray();
                 Assert.Equal(new[] { "Acme Works", "TESTER", "Smith", "Anna", "92", "N1", "Press", "Operator" }, lCells.Take(8));
                 Assert.Equal(new[] { "Foam earplug", "Standard", "Standard", "Solid, no filter", "Solid, no filter", "25", "3", "26", "3", "27", "2", "25" }, lCells.Skip(9).Take(12));
-                Assert.Equal(new[] { "Sufficient", "Sufficient", "Sufficient", "", "", "67", "110", "Good fit", "No", "00:12:00", "first" }, lCells.Skip(21));
+                Assert.Equal(new[] { "Sufficient", "Sufficient", "Sufficient", "", "", "67", "110", "Good fit", "No", "00:12:00", "Smith's first" }, lCells.Skip(21));
             }
         }
 

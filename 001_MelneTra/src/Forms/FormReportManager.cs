@@ -1127,19 +1127,19 @@ namespace MelneTra.Forms
 
                     // Company
                     MelneTra.Database.Results.ResultsDataSet.tbl_CompanyRow aCompanyRow = ResultsDB.mCompanyRowGet(aVisitRow.CompanyGUID);
-                    oSheet.Cells[rowNum, colNum++] = aCompanyRow.Name.Replace("'", "''");
+                    oSheet.Cells[rowNum, colNum++] = aCompanyRow.Name;
 
                     // Implementer ID
-                    oSheet.Cells[rowNum, colNum++] = aVisitRow.ImplementerID.Replace("'", "''");
+                    oSheet.Cells[rowNum, colNum++] = aVisitRow.ImplementerID;
 
                     // Employee
                     MelneTra.Database.Results.ResultsDataSet.tbl_EmployeeRow aEmployeeRow = ResultsDB.mEmployeeRowGet(aVisitRow.EmployeeGUID);
-                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.LastName.Replace("'", "''");
-                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.FirstName.Replace("'", "''");
+                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.LastName;
+                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.FirstName;
                     oSheet.Cells[rowNum, colNum++] = aVisitRow.Exposure;
-                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.Number.Replace("'", "''");
-                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.Section.Replace("'", "''");
-                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.Function.Replace("'", "''");
+                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.Number;
+                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.Section;
+                    oSheet.Cells[rowNum, colNum++] = aEmployeeRow.Function;
                     oSheet.Cells[rowNum, colNum++] = String.Format("{0:yyyy-MM-dd HH:mm:ss}", aVisitRow.VisitDate);
 
                     // Product
@@ -1253,7 +1253,7 @@ namespace MelneTra.Forms
                     // Duration
                     if (false == aVisitRow.IsDurationNull())
                     {
-                        oSheet.Cells[rowNum, colNum++] = aVisitRow.Duration.Replace("'", "''");
+                        oSheet.Cells[rowNum, colNum++] = aVisitRow.Duration;
                     }
                     else
                     {
@@ -1261,7 +1261,7 @@ namespace MelneTra.Forms
                     }
 
                     // Notes
-                    oSheet.Cells[rowNum, colNum++] = aVisitRow.VisitNotes.Replace("'", "''");
+                    oSheet.Cells[rowNum, colNum++] = aVisitRow.VisitNotes;
 
                 }
                 // xlExcel8 is the Excel 97-2003 workbook format, which is why mExportResults
@@ -1355,6 +1355,8 @@ namespace MelneTra.Forms
             }
             catch
             {
+                progressBarReports.Visible = false;
+                new FormDialog("", LanguageDB.mGetValue("OperationFailed"), MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
             }
         }
 
