@@ -73,7 +73,12 @@ namespace MelneTra
             lCryptoStream = new CryptoStream(lMemStream, lCryptoTransform, CryptoStreamMode.Read);
             lPlainTextBytes = new byte[lCipherTextBytes.Length];
 
-            decryptedByteCount = lCryptoStream.Read(lPlainTextBytes, 0, lPlainTextBytes.Length);
+            decryptedByteCount = 0;
+            int lRead;
+            while ((lRead = lCryptoStream.Read(lPlainTextBytes, decryptedByteCount, lPlainTextBytes.Length - decryptedByteCount)) > 0)
+            {
+                decryptedByteCount += lRead;
+            }
             lMemStream.Close();
             lCryptoStream.Close();
 
