@@ -325,7 +325,9 @@ namespace MelneTra.Tests
             Assert.Equal("Custom earplugs", mControl<ImageListBoxControl>(mShown(), "imageListBoxSelectFamily").SelectedValue);
 
             // Once the family is passed, another employee replaces the visit only when the user says so.
-            mGoTo(ViewEnum.Product);
+            mGoTo(ViewEnum.Product, "Custom earplugs");
+            // The last product is chosen again and opens its questionnaire.
+            Assert.Equal(NavStatusEnum.Passing, mStatus(ViewEnum.Product));
             ResultsDataSet.tbl_VisitRow lVisit = InfoClass.Instance.VisitRow;
             mClick(Main, "buttonPrevious");
             mClick(Main, "buttonPrevious");
