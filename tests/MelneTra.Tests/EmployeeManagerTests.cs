@@ -335,7 +335,7 @@ namespace MelneTra.Tests
             Assert.Equal(3, mCount("tbl_Visit"));
         }
 
-        // ---- J30: REAT import ----
+        // ---- REAT import ----
 
         [Fact]
         public void ReatImportAddsAReatVisitPerEmployeeOnce()

@@ -103,7 +103,7 @@ namespace MelneTra.Tests
     [Collection("DataDirectory")]
     public class ManagerTests : PastVisitsTest
     {
-        // ---- J3, J5: demonstration mode ----
+        // ---- demonstration mode ----
 
         [Fact]
         public void TheEmptyDemonstrationSettingMakesAnEmptyCodeTheDemonstrationLogin()
@@ -142,7 +142,7 @@ namespace MelneTra.Tests
             Assert.Equal(3, mCount("tbl_Employee"));
         }
 
-        // ---- J4: account creation ----
+        // ---- account creation ----
 
         [Fact]
         public void AccountCreationRefusesARegisteredCodeAndClearsIt()
@@ -183,7 +183,7 @@ namespace MelneTra.Tests
             }
         }
 
-        // ---- J6: help ----
+        // ---- help ----
 
         [Fact]
         public void HelpKeyOpensTheHelpPageBesideTheProgram()
@@ -201,7 +201,7 @@ namespace MelneTra.Tests
             Assert.Equal(new[] { Path.Combine(Application.StartupPath, "MelneTra.html") }, mOpened());
         }
 
-        // ---- J7: language ----
+        // ---- language ----
 
         [Fact]
         public void ChoosingALanguageRelabelsTheMainWindowForTheSession()
@@ -237,7 +237,7 @@ namespace MelneTra.Tests
             }
         }
 
-        // ---- J22, J23: report manager ----
+        // ---- report manager ----
 
         [Fact]
         public void ReportManagerListsTheEmployeesWithTheirVisitsAndSelectsTheLatest()
@@ -326,7 +326,7 @@ namespace MelneTra.Tests
             }
         }
 
-        // ---- J31 to J33: screenshot, settings, about ----
+        // ---- screenshot, settings, about ----
 
         [Fact]
         public void PrintScreenSavesAPictureOfTheMainWindowOnTheDesktop()

@@ -199,7 +199,7 @@ namespace MelneTra.Tests
             aAnswerer = new DialogAnswerer();
         }
 
-        // ---- J8: calibrate the microphone ----
+        // ---- calibrate the microphone ----
 
         [Fact]
         public void OnlyAMatchingMicrophoneIsCalibratedAndStoredAndItUnlocksTheCompanyStep()
@@ -230,7 +230,7 @@ namespace MelneTra.Tests
             Assert.IsType<Company>(mShown());
         }
 
-        // ---- J9: choose, add and delete companies ----
+        // ---- choose, add and delete companies ----
 
         [Fact]
         public void TheChosenCompanyBecomesTheVisitsAndOpensTheEmployeeStep()
@@ -292,7 +292,7 @@ namespace MelneTra.Tests
             Assert.NotNull(ResultsDB.mCompanyRowGet("C1"));
         }
 
-        // ---- J10: choose the employee, start the visit ----
+        // ---- choose the employee, start the visit ----
 
         [Fact]
         public void ChoosingAnEmployeeStartsANewVisitForHer()
@@ -340,7 +340,7 @@ namespace MelneTra.Tests
             Assert.Equal("E1", InfoClass.Instance.EmployeeRow.EmployeeGUID);
         }
 
-        // ---- J11, J12: add, edit and delete employees ----
+        // ---- add, edit and delete employees ----
 
         [Fact]
         public void AnEmployeeAddedInTheEmployeeStepIsStoredAndListed()
@@ -419,7 +419,7 @@ namespace MelneTra.Tests
             Assert.NotNull(ResultsDB.mEmployeeRowGet("E1"));
         }
 
-        // ---- J13: audiograms ----
+        // ---- audiograms ----
 
         [Fact]
         public void AnAudiogramEnteredInTheEmployeeStepBecomesTheActiveOne()
@@ -471,7 +471,7 @@ namespace MelneTra.Tests
             }
         }
 
-        // ---- J14, J15, J16: family, product and questionnaire, size ----
+        // ---- family, product and questionnaire, size ----
 
         [Fact]
         public void TheChosenFamilyOffersItsProducts()
@@ -596,7 +596,7 @@ namespace MelneTra.Tests
             Assert.Equal(new[] { 1, 2, 3 }, InfoClass.Instance.JVX3ProductFiltersRow.Select(r => r.FilterID));
         }
 
-        // ---- J17, J18, J19: ear tests and their charts ----
+        // ---- ear tests and their charts ----
 
         [Fact]
         public void ARightEarTestIsMeasuredShownAndBanked()
@@ -682,7 +682,7 @@ namespace MelneTra.Tests
                 mSeries(new FormWeibull(lProduct, 31.6, 0, 1.4, 0).mBuildDiagram()).Skip(1).Select(s => s.Name));
         }
 
-        // ---- J20: results ----
+        // ---- results ----
 
         [Fact]
         public void TheResultsRecommendAFilterAndJudgeTheProtection()
@@ -714,7 +714,7 @@ namespace MelneTra.Tests
             Assert.Equal(pSuccessful, InfoClass.Instance.VisitRow.Successful);
         }
 
-        // ---- J21: reports ----
+        // ---- reports ----
 
         [Fact]
         public void ValidatingTheVisitStoresItWithItsResultsAndStartsTheNextOne()
