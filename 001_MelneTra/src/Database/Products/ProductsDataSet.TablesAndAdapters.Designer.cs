@@ -1,8 +1,9 @@
 #pragma warning disable 1591
 
-// The part of ProductsDataSet that ProductsDataSet.Designer.cs and ProductsDataSet.2.Designer.cs
-// leave out: the DataSet body, the DataTables, the rows of tbl_Family, tbl_Filters and
-// tbl_JVX3Calibration, and the TableAdapters that ProductsDB fills the tables with.
+// The part of ProductsDataSet that ProductsDataSet.Designer.cs and
+// ProductsDataSet.SetupHardwareToVersionRows.Designer.cs leave out: the DataSet body, the DataTables,
+// the rows of tbl_Family, tbl_Filters and tbl_JVX3Calibration, and the TableAdapters that ProductsDB
+// fills the tables with.
 namespace MelneTra.Database.Products {
     
     
