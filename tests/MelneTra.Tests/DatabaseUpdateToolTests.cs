@@ -7,7 +7,7 @@ namespace MelneTra.Tests
 {
     /// <summary>
     /// The database update tool (003): DataBaseClass and the tool's Main, on databases made in a
-    /// temporary folder from 001_MelneTra/Database/Results.sql and from a small legacy table.
+    /// temporary folder from MelneTra/Database/Results.sql and from a small legacy table.
     /// </summary>
     public class DatabaseUpdateToolTests : IDisposable
     {

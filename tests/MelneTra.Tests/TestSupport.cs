@@ -12,7 +12,7 @@ using Xunit;
 namespace MelneTra.Tests
 {
     /// <summary>
-    /// Makes Results.mdb, Languages.mdb and Products.mdb from the scripts of 001_MelneTra/Database
+    /// Makes Results.mdb, Languages.mdb and Products.mdb from the scripts of MelneTra/Database
     /// in a temporary folder, makes that folder the DataDirectory and loads ResultsDB, LanguageDB
     /// and ProductsDB from it, in the language the program starts with, with no visit and no
     /// technician. Test classes that set the DataDirectory share the collection "DataDirectory", so
@@ -42,7 +42,7 @@ namespace MelneTra.Tests
 
         internal static string mScript(string pName, [CallerFilePath] string pThisFile = "")
         {
-            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(pThisFile), "..", "..", "001_MelneTra", "Database", pName));
+            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(pThisFile), "..", "..", "MelneTra", "Database", pName));
         }
 
         // Runs SQL with sqlite3 on a database file; returns its path.
