@@ -990,16 +990,15 @@ namespace MelneTra
 		}
 
 		/// <summary>
-		/// Despite the parameter name, the value is matched against CompanyGUID; visits come back
-		/// oldest first.
+		/// The visits of the company, oldest first.
 		/// </summary>
-		public static tbl_VisitDataTable mVisitDataTableByCompany(string pEmployeeGUID)
+		public static tbl_VisitDataTable mVisitDataTableByCompany(string pCompanyGUID)
 		{
 			if (!aDataSetLoaded)
 				mLoadDataSet();
 
 			tbl_VisitDataTable dtt = new tbl_VisitDataTable();
-			tbl_VisitRow[] drr = ds.tbl_Visit.Select("CompanyGUID='" + pEmployeeGUID + "'", "VisitDate ASC") as tbl_VisitRow[];
+			tbl_VisitRow[] drr = ds.tbl_Visit.Select("CompanyGUID='" + pCompanyGUID + "'", "VisitDate ASC") as tbl_VisitRow[];
 			foreach (tbl_VisitRow r in drr)
 			{
 				dtt.ImportRow(r);

@@ -205,7 +205,7 @@ namespace MelneTra.Forms
         }
 
         /// <summary>
-        /// Returns a height in pixels, not a line count, despite the local name. It estimates
+        /// Returns a height in pixels. It estimates
         /// word-wrapped lines per string at its own font and width, and takes the tallest string,
         /// but never less than pMinimumHeight. Example: 3 lines at a 15.3 px line height gives
         /// trunc(45.9)+1 = 46. AutoSizeFont strings are skipped, so they only ever get the minimum
@@ -217,7 +217,7 @@ namespace MelneTra.Forms
             // before returning.
             Font lOriginalFont = this.aPS.Graph.Font;
 
-            int lMaxLines = pMinimumHeight;
+            int lMaxHeight = pMinimumHeight;
 
             for (int lCounter = 0; lCounter < pStrings.Length; lCounter++)
             {
@@ -275,16 +275,16 @@ namespace MelneTra.Forms
                         lWordWrapLines++;
                     }
 
-                    if (this.aPS.Graph.MeasureString("a").Height*lWordWrapLines > lMaxLines)
+                    if (this.aPS.Graph.MeasureString("a").Height*lWordWrapLines > lMaxHeight)
                     {
-                        lMaxLines = Convert.ToInt32(Math.Truncate(this.aPS.Graph.MeasureString("a").Height*lWordWrapLines))+1;
+                        lMaxHeight = Convert.ToInt32(Math.Truncate(this.aPS.Graph.MeasureString("a").Height*lWordWrapLines))+1;
                     }
                 }
             }
             
             this.aPS.Graph.Font = lOriginalFont;
             
-            return lMaxLines;
+            return lMaxHeight;
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace MelneTra.Forms
                     });
                 
                 // A SizeLeft of 0 is treated like null, meaning no size is shown.
-                if (!this.aVisitRow.IsSizeLeftNull() && this.aVisitRow.SizeLeft != 0)
+                if (!this.aVisitRow.IsSizeLeftNull() && this.aVisitRow.SizeLeft != (int)FitSizeEnum.NoSelection)
                 {
                     this.aPosYInPage += this.mAddElements(0, lBricksWidth, 20, lBricksTextTypes, Color.White, 0,
                         new string[] 
@@ -505,15 +505,15 @@ namespace MelneTra.Forms
         {
             // aF_OB_PARRows must hold at least seven rows, one per band from 125 Hz to 8 kHz, in
             // that order.
-            SeriesPoint[] aLeftPoints = { new SeriesPoint(125, new object[] { (int)this.aF_OB_PARRows[0].F_OB_PAR_R }), new SeriesPoint(250, new object[] { (int)this.aF_OB_PARRows[1].F_OB_PAR_R }), new SeriesPoint(500, new object[] { (int)this.aF_OB_PARRows[2].F_OB_PAR_R }),
+            SeriesPoint[] lRightPoints = { new SeriesPoint(125, new object[] { (int)this.aF_OB_PARRows[0].F_OB_PAR_R }), new SeriesPoint(250, new object[] { (int)this.aF_OB_PARRows[1].F_OB_PAR_R }), new SeriesPoint(500, new object[] { (int)this.aF_OB_PARRows[2].F_OB_PAR_R }),
                                             new SeriesPoint("1k", new object[] { (int)this.aF_OB_PARRows[3].F_OB_PAR_R }), new SeriesPoint("2k", new object[] { (int)this.aF_OB_PARRows[4].F_OB_PAR_R }), new SeriesPoint("4k", new object[] { (int)this.aF_OB_PARRows[5].F_OB_PAR_R }), 
                                             new SeriesPoint("8k", new object[] { (int)this.aF_OB_PARRows[6].F_OB_PAR_R }) };
 
-            SeriesPoint[] aRightPoints = { new SeriesPoint(125, new object[] { (int)this.aF_OB_PARRows[0].F_OB_PAR_L }), new SeriesPoint(250, new object[] { (int)this.aF_OB_PARRows[1].F_OB_PAR_L }), new SeriesPoint(500, new object[] { (int)this.aF_OB_PARRows[2].F_OB_PAR_L }),
+            SeriesPoint[] lLeftPoints = { new SeriesPoint(125, new object[] { (int)this.aF_OB_PARRows[0].F_OB_PAR_L }), new SeriesPoint(250, new object[] { (int)this.aF_OB_PARRows[1].F_OB_PAR_L }), new SeriesPoint(500, new object[] { (int)this.aF_OB_PARRows[2].F_OB_PAR_L }),
                                             new SeriesPoint("1k", new object[] { (int)this.aF_OB_PARRows[3].F_OB_PAR_L }), new SeriesPoint("2k", new object[] { (int)this.aF_OB_PARRows[4].F_OB_PAR_L }), new SeriesPoint("4k", new object[] { (int)this.aF_OB_PARRows[5].F_OB_PAR_L }), 
                                             new SeriesPoint("8k", new object[] { (int)this.aF_OB_PARRows[6].F_OB_PAR_L }) };
 
-            FormPAR lForm = new FormPAR(aLeftPoints, aRightPoints);
+            FormPAR lForm = new FormPAR(lRightPoints, lLeftPoints);
 
             // The chart is drawn square. Example: a usable width of 717 gives 235 x 235 px.
             lForm.Height = this.aUsablePageWidth-482;
@@ -625,9 +625,9 @@ namespace MelneTra.Forms
             string[] lComputationString = new string[2] { "", "" };
             // The maximum exposure is the company PEL plus the same value as above. Example: PEL
             // 85 plus 27 gives 112 dBA.
-            int lPELCompany = Convert.ToInt32(this.aCompanyRow.PEL) + lTMA;
+            int lMaximumExposure = Convert.ToInt32(this.aCompanyRow.PEL) + lTMA;
             lComputationString[0] = "ComputationProtectionMaximumFormula";
-            lComputationString[1] = this.aCompanyRow.PEL.ToString() + " dBA + " + lTMA.ToString() + "*  =  " + lPELCompany.ToString() + " dBA";
+            lComputationString[1] = this.aCompanyRow.PEL.ToString() + " dBA + " + lTMA.ToString() + "*  =  " + lMaximumExposure.ToString() + " dBA";
 
             this.aPosYInPage += 1 + this.mAddElements(0, new int[] { lBricksWidth[0], lBricksWidth[1] * 3 }, 50, new TextTypes[] { TextTypes.TableRowTitle, TextTypes.AutoSizeFont }, Color.White, 15,
                 new string[] { LanguageDB.mGetValue("ComputationProtectionMaximum"), 
@@ -829,16 +829,16 @@ namespace MelneTra.Forms
                     this.aPosYInPage += this.mAddElements(0, new int[] { this.aUsablePageWidth }, 20, new TextTypes[] { TextTypes.SectionTitle }, Color.White, 0, new string[] { LanguageDB.mGetValue("Percentile") });
 
                     
-                    int lPARBinaural = 0;
+                    int lVariability = 0;
 
                     // The binaural uncertainty is passed to the chart only when each ear has at
                     // least 4 tests; otherwise 0 is passed.
                     if (this.NUM_TESTS_L >= 4 && this.NUM_TESTS_R >= 4)
                     {
-                        lPARBinaural = Convert.ToInt32(this.aFilteredResultsRow.u_F_PAR_B);
+                        lVariability = Convert.ToInt32(this.aFilteredResultsRow.u_F_PAR_B);
                     }
 
-                    FormWeibull lForm = new FormWeibull(this.aJVX3Product, this.aFilteredResultsRow.F_PAR_B, lPARBinaural, this.aFilteredResultsRow.u_F_PAR_LAB_B, this.aFilteredResultsRow.TMA);
+                    FormWeibull lForm = new FormWeibull(this.aJVX3Product, this.aFilteredResultsRow.F_PAR_B, lVariability, this.aFilteredResultsRow.u_F_PAR_LAB_B, this.aFilteredResultsRow.TMA);
 
                     lForm.Width = this.aUsablePageWidth;
 
@@ -865,7 +865,7 @@ namespace MelneTra.Forms
         {
             // PageBounds is used here instead of the usable width, so the page number is centred
             // relative to the whole page.
-            int pCenterX = Convert.ToInt32(this.aPS.PageBounds.Width / 2);
+            int lCenterX = this.aPS.PageBounds.Width / 2;
             Image aLogoeMelneTra = Properties.Resources.Logo_MelneTra;
             Image aLogo3M = Properties.Resources.Logo_3M_70x42;
 
@@ -877,9 +877,8 @@ namespace MelneTra.Forms
             this.aPS.Graph.Modifier = BrickModifier.InnerPageHeader;
             this.aPS.Graph.DrawImage(aLogo3M, new RectangleF(this.aUsablePageWidth - aLogo3M.Width - 5, 0, aLogo3M.Width, aLogo3M.Height), BorderSide.None, Color.Transparent);
 
-            string lPageString = "{0} / {1}";
             this.aPS.Graph.StringFormat = this.aPS.Graph.StringFormat.ChangeAlignment(StringAlignment.Center);
-            this.aPS.Graph.DrawPageInfo(PageInfo.NumberOfTotal, lPageString, Color.Black, new RectangleF(pCenterX, 0, this.aUsablePageWidth, aPS.Graph.Font.Height), BorderSide.None);
+            this.aPS.Graph.DrawPageInfo(PageInfo.NumberOfTotal, "{0} / {1}", Color.Black, new RectangleF(lCenterX, 0, this.aUsablePageWidth, aPS.Graph.Font.Height), BorderSide.None);
 
             if (this.aFromMemory)
             {
@@ -1170,8 +1169,8 @@ namespace MelneTra.Forms
                 
                 string lSizeLeft = "";string lSizeRight = "";
                 // A size of 0 or null leaves the cell blank.
-                if (!pRow.IsSizeLeftNull() && pRow.SizeLeft!=0) { lSizeLeft = ProductsDB.mSizeRowGet(pRow.SizeLeft).LanguageDBField; }
-                if (!pRow.IsSizeRightNull() && pRow.SizeRight!=0) { lSizeRight = ProductsDB.mSizeRowGet(pRow.SizeRight).LanguageDBField; }
+                if (!pRow.IsSizeLeftNull() && pRow.SizeLeft != (int)FitSizeEnum.NoSelection) { lSizeLeft = ProductsDB.mSizeRowGet(pRow.SizeLeft).LanguageDBField; }
+                if (!pRow.IsSizeRightNull() && pRow.SizeRight != (int)FitSizeEnum.NoSelection) { lSizeRight = ProductsDB.mSizeRowGet(pRow.SizeRight).LanguageDBField; }
 
                 this.aPosYInPage += this.mAddElements(0, lBricksWidth, 40, lBricksTextTypes, Color.White, 15,
                     new string[] { LanguageDB.mGetPersonsName(this.aEmployeeRow.LastName, this.aEmployeeRow.FirstName, InfoClass.Instance.Language.ID), lEmployeeNumber, 
