@@ -965,7 +965,7 @@ namespace MelneTra
 			dv.Successful = false;
 			dv.Duration = "";
 			dv.Earmuffs = false;
-			dv.TestType = 0;
+			dv.TestType = (int)TestTypeEnum.Regular;
 
 			return dv;
 		}

@@ -359,7 +359,7 @@ namespace MelneTra.Tests
             {
                 lBook.Write(lStream);
             }
-            Properties.Settings.Default["SoftwareMode"] = 1;
+            Properties.Settings.Default["SoftwareMode"] = (int)SoftwareModeEnum.Laboratory;
             InfoClass.Instance.CompanyRow = ResultsDB.mCompanyRowGet("C1");
             try
             {
@@ -376,7 +376,7 @@ namespace MelneTra.Tests
             }
             finally
             {
-                Properties.Settings.Default["SoftwareMode"] = 0;
+                Properties.Settings.Default["SoftwareMode"] = (int)SoftwareModeEnum.None;
             }
             mReload();
             MelneTra.Database.Results.ResultsDataSet.tbl_VisitRow lReat = ResultsDB.mVisitRowsGetByEmployee("E1", (int)TestTypeEnum.GoodFitReat).Single();

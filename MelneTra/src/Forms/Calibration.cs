@@ -1122,7 +1122,7 @@ namespace MelneTra.Forms
                 // In SoftwareMode 1 each microphone belongs to one ear, so the operator picks the
                 // ear. In other modes the ear stays Binaural, and the operator is only asked
                 // whether to overwrite an earlier passed calibration.
-                if (Properties.Settings.Default.SoftwareMode == 1)
+                if (Properties.Settings.Default.SoftwareMode == (int)SoftwareModeEnum.Laboratory)
                 {
                     if (new FormDialog("", "Is this microphone for the left ear?", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ShowDialog() == DialogResult.Yes)
                     {

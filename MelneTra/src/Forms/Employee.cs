@@ -72,7 +72,7 @@ namespace MelneTra.Forms
 					employeeRow = ResultsDB.mEmployeeRowGet(visitRow.EmployeeGUID);
 				}
 
-				if (Properties.Settings.Default.SoftwareMode == 1)
+				if (Properties.Settings.Default.SoftwareMode == (int)SoftwareModeEnum.Laboratory)
 					buttonAddReat.Visible = true;
 			}
 			catch (Exception ex)

@@ -72,7 +72,7 @@ namespace MelneTra.Forms
                 // In mode 1 the test type combo takes the place of the baseline checkbox, which
                 // sits at the same spot. Other modes keep the designer defaults, with the combo
                 // hidden and the baseline checkbox visible.
-                if (Properties.Settings.Default.SoftwareMode == 1)
+                if (Properties.Settings.Default.SoftwareMode == (int)SoftwareModeEnum.Laboratory)
                 {
                     comboBoxTestType.Visible = true;
                     checkBoxBaseline.Visible = false;
@@ -158,38 +158,38 @@ namespace MelneTra.Forms
             #region Filter choice routine
             // If no product filter matches the selected FilterID, the index stays 0 and the first
             // filter's results are stored. If several rows match, the last one wins.
-            int aFilterIDLeft=0, aFilterIDRight=0;
+            int aFilterRowLeft=0, aFilterRowRight=0;
             for (int i = 0; i < InfoClass.Instance.JVX3Filters.F_OB_PAR_L.GetLength(0); i++)
             {
                 if (InfoClass.Instance.JVX3ProductFiltersRow[i].FilterID == InfoClass.Instance.VisitRow.SelectedFilterLeft)
                 {
-                    aFilterIDLeft = i;
+                    aFilterRowLeft = i;
                 }
                 if (InfoClass.Instance.JVX3ProductFiltersRow[i].FilterID == InfoClass.Instance.VisitRow.SelectedFilterRight)
                 {
-                    aFilterIDRight = i;
+                    aFilterRowRight = i;
                 }
             }
             #endregion
             #region Filtered Results routine
             MelneTra.Database.Results.ResultsDataSet.tbl_FilteredResultsRow aFilteredResultsRow = ResultsDB.mFilteredResultsRowNew();
             aFilteredResultsRow.VisitGUID = InfoClass.Instance.VisitRow.VisitGUID;
-            aFilteredResultsRow.F_PAR_L = InfoClass.Instance.JVX3Filters.F_PAR_L[aFilterIDLeft, 0];
-            aFilteredResultsRow.u_F_PAR_L = InfoClass.Instance.JVX3Filters.u_F_PAR_L[aFilterIDLeft, 0];
-            aFilteredResultsRow.OUTCOME_L = Convert.ToInt32(InfoClass.Instance.JVX3Filters.OUTCOME_L[aFilterIDLeft, 0]);
+            aFilteredResultsRow.F_PAR_L = InfoClass.Instance.JVX3Filters.F_PAR_L[aFilterRowLeft, 0];
+            aFilteredResultsRow.u_F_PAR_L = InfoClass.Instance.JVX3Filters.u_F_PAR_L[aFilterRowLeft, 0];
+            aFilteredResultsRow.OUTCOME_L = Convert.ToInt32(InfoClass.Instance.JVX3Filters.OUTCOME_L[aFilterRowLeft, 0]);
             // SEAL is read from row 0 for both ears, column 0 for left and column 1 for right,
             // whatever filter is selected.
             aFilteredResultsRow.SEAL_L = Convert.ToInt32(InfoClass.Instance.JVX3Filters.SEAL[0, 0]);
-            aFilteredResultsRow.F_PAR_R = InfoClass.Instance.JVX3Filters.F_PAR_R[aFilterIDRight, 0];
-            aFilteredResultsRow.u_F_PAR_R = InfoClass.Instance.JVX3Filters.u_F_PAR_R[aFilterIDRight, 0];
-            aFilteredResultsRow.OUTCOME_R = Convert.ToInt32(InfoClass.Instance.JVX3Filters.OUTCOME_R[aFilterIDRight, 0]);
+            aFilteredResultsRow.F_PAR_R = InfoClass.Instance.JVX3Filters.F_PAR_R[aFilterRowRight, 0];
+            aFilteredResultsRow.u_F_PAR_R = InfoClass.Instance.JVX3Filters.u_F_PAR_R[aFilterRowRight, 0];
+            aFilteredResultsRow.OUTCOME_R = Convert.ToInt32(InfoClass.Instance.JVX3Filters.OUTCOME_R[aFilterRowRight, 0]);
             aFilteredResultsRow.SEAL_R = Convert.ToInt32(InfoClass.Instance.JVX3Filters.SEAL[0, 1]);
             // Binaural values depend on both selected filters, so they are indexed by the left and
             // right filter indices together.
-            aFilteredResultsRow.F_PAR_B = InfoClass.Instance.JVX3Filters.F_PAR_B[aFilterIDLeft, aFilterIDRight];
-            aFilteredResultsRow.u_F_PAR_B = InfoClass.Instance.JVX3Filters.u_F_PAR_B[aFilterIDLeft, aFilterIDRight];
-            aFilteredResultsRow.OUTCOME_B = Convert.ToInt32(InfoClass.Instance.JVX3Filters.OUTCOME_B[aFilterIDLeft, aFilterIDRight]);
-            aFilteredResultsRow.u_F_PAR_LAB_B = InfoClass.Instance.JVX3Filters.u_F_PAR_LAB_B[aFilterIDLeft, aFilterIDRight];
+            aFilteredResultsRow.F_PAR_B = InfoClass.Instance.JVX3Filters.F_PAR_B[aFilterRowLeft, aFilterRowRight];
+            aFilteredResultsRow.u_F_PAR_B = InfoClass.Instance.JVX3Filters.u_F_PAR_B[aFilterRowLeft, aFilterRowRight];
+            aFilteredResultsRow.OUTCOME_B = Convert.ToInt32(InfoClass.Instance.JVX3Filters.OUTCOME_B[aFilterRowLeft, aFilterRowRight]);
+            aFilteredResultsRow.u_F_PAR_LAB_B = InfoClass.Instance.JVX3Filters.u_F_PAR_LAB_B[aFilterRowLeft, aFilterRowRight];
             // TMA is written only for a positive exposure. It is the exposure minus the company
             // PEL, and otherwise the row keeps its default.
             if (InfoClass.Instance.VisitRow.Exposure > 0)
@@ -219,19 +219,19 @@ namespace MelneTra.Forms
             {
                 aF_OB_PARRow[aCounter].VisitGUID = InfoClass.Instance.VisitRow.VisitGUID;
                 aF_OB_PARRow[aCounter].Frequency = aFrequency;
-                aF_OB_PARRow[aCounter].F_OB_PAR_L = InfoClass.Instance.JVX3Filters.F_OB_PAR_L[aFilterIDLeft, aCounter];
-                aF_OB_PARRow[aCounter].u_F_OB_PAR_L = InfoClass.Instance.JVX3Filters.u_F_OB_PAR_L[aFilterIDLeft, aCounter];
-                aF_OB_PARRow[aCounter].F_OB_PAR_R = InfoClass.Instance.JVX3Filters.F_OB_PAR_R[aFilterIDRight, aCounter];
-                aF_OB_PARRow[aCounter].u_F_OB_PAR_R = InfoClass.Instance.JVX3Filters.u_F_OB_PAR_R[aFilterIDRight, aCounter];
-                aF_OB_PARRow[aCounter].F_OB_PAR_B = InfoClass.Instance.JVX3Filters.F_OB_PAR_B[aCounter, aFilterIDLeft, aFilterIDRight];
-                aF_OB_PARRow[aCounter].u_F_OB_PAR_B = InfoClass.Instance.JVX3Filters.u_F_OB_PAR_B[aCounter, aFilterIDLeft, aFilterIDRight];
+                aF_OB_PARRow[aCounter].F_OB_PAR_L = InfoClass.Instance.JVX3Filters.F_OB_PAR_L[aFilterRowLeft, aCounter];
+                aF_OB_PARRow[aCounter].u_F_OB_PAR_L = InfoClass.Instance.JVX3Filters.u_F_OB_PAR_L[aFilterRowLeft, aCounter];
+                aF_OB_PARRow[aCounter].F_OB_PAR_R = InfoClass.Instance.JVX3Filters.F_OB_PAR_R[aFilterRowRight, aCounter];
+                aF_OB_PARRow[aCounter].u_F_OB_PAR_R = InfoClass.Instance.JVX3Filters.u_F_OB_PAR_R[aFilterRowRight, aCounter];
+                aF_OB_PARRow[aCounter].F_OB_PAR_B = InfoClass.Instance.JVX3Filters.F_OB_PAR_B[aCounter, aFilterRowLeft, aFilterRowRight];
+                aF_OB_PARRow[aCounter].u_F_OB_PAR_B = InfoClass.Instance.JVX3Filters.u_F_OB_PAR_B[aCounter, aFilterRowLeft, aFilterRowRight];
                 for (int aN_Counter = 0; aN_Counter < aNoOfTests_L; aN_Counter++)
                 {
                     aN_F_OB_PARRow[aRowNo].VisitGUID = InfoClass.Instance.VisitRow.VisitGUID;
                     aN_F_OB_PARRow[aRowNo].Ear = (int)EarEnum.Left;
                     aN_F_OB_PARRow[aRowNo].Frequency = aFrequency;
                     aN_F_OB_PARRow[aRowNo].TestNumber = aN_Counter;
-                    aN_F_OB_PARRow[aRowNo].Value = InfoClass.Instance.JVX3Filters.N_F_OB_PAR_L[aCounter, aFilterIDLeft, aN_Counter];
+                    aN_F_OB_PARRow[aRowNo].Value = InfoClass.Instance.JVX3Filters.N_F_OB_PAR_L[aCounter, aFilterRowLeft, aN_Counter];
                     aRowNo++;
                 }
                 for (int aN_Counter = 0; aN_Counter < aNoOfTests_R; aN_Counter++)
@@ -240,7 +240,7 @@ namespace MelneTra.Forms
                     aN_F_OB_PARRow[aRowNo].Ear = (int)EarEnum.Right;
                     aN_F_OB_PARRow[aRowNo].Frequency = aFrequency;
                     aN_F_OB_PARRow[aRowNo].TestNumber = aN_Counter;
-                    aN_F_OB_PARRow[aRowNo].Value = InfoClass.Instance.JVX3Filters.N_F_OB_PAR_R[aCounter, aFilterIDRight, aN_Counter];
+                    aN_F_OB_PARRow[aRowNo].Value = InfoClass.Instance.JVX3Filters.N_F_OB_PAR_R[aCounter, aFilterRowRight, aN_Counter];
                     aRowNo++;
                 }
                 aFrequency *= 2;
@@ -259,7 +259,7 @@ namespace MelneTra.Forms
             try
             {
                 string aTestType;
-                if (Properties.Settings.Default.SoftwareMode == 1)
+                if (Properties.Settings.Default.SoftwareMode == (int)SoftwareModeEnum.Laboratory)
                 {
                     if (comboBoxTestType.SelectedIndex == -1)
                     {
@@ -291,11 +291,11 @@ namespace MelneTra.Forms
                     // and 0 otherwise.
                     if (checkBoxBaseline.Checked)
                     {
-                        InfoClass.Instance.VisitRow.TestType = 1;
+                        InfoClass.Instance.VisitRow.TestType = (int)TestTypeEnum.Baseline;
                     }
                     else
                     {
-                        InfoClass.Instance.VisitRow.TestType = 0;
+                        InfoClass.Instance.VisitRow.TestType = (int)TestTypeEnum.Regular;
                     }
                 }
                 memoEdit1.Enabled = false;
