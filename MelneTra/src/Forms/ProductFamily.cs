@@ -193,7 +193,7 @@ namespace MelneTra.Forms
     /// Handles a double-click on the image listbox control in section Select product family.
     /// Goes to the next step if allowed.
     /// </summary>
-    private void mImagecomboboxDoubleClick()
+    private void mImageListBoxDoubleClick()
     {
         try
         {
@@ -264,7 +264,7 @@ namespace MelneTra.Forms
     {
         try 
         {
-            mImagecomboboxDoubleClick();
+            mImageListBoxDoubleClick();
         }
         catch (Exception ex)
         {

@@ -47,15 +47,15 @@ namespace MelneTra.Forms
                     // Selections are saved before the language switch and put back afterwards,
                     // because reloading the texts can reset them; -1 (no selection) is not
                     // restored.
-                    int leftIndex = this.comboboxProductSize.SelectedIndex;
-                    int rightIndex = this.comboboxLeftEarSize.SelectedIndex;
-                    int bothIndex = this.comboboxRightEarSize.SelectedIndex;
+                    int binauralIndex = this.comboboxProductSize.SelectedIndex;
+                    int leftIndex = this.comboboxLeftEarSize.SelectedIndex;
+                    int rightIndex = this.comboboxRightEarSize.SelectedIndex;
 
                     Program.mSetLanguage(this);
 
-                    if (leftIndex != -1) { this.comboboxProductSize.SelectedIndex = leftIndex; }
-                    if (rightIndex != -1) { this.comboboxLeftEarSize.SelectedIndex = rightIndex; }
-                    if (bothIndex != -1) { this.comboboxRightEarSize.SelectedIndex = bothIndex; }
+                    if (binauralIndex != -1) { this.comboboxProductSize.SelectedIndex = binauralIndex; }
+                    if (leftIndex != -1) { this.comboboxLeftEarSize.SelectedIndex = leftIndex; }
+                    if (rightIndex != -1) { this.comboboxRightEarSize.SelectedIndex = rightIndex; }
 
                     ResumeLayout(false);
                     FormMain.Instance.EnableViewEvents = true;
@@ -288,7 +288,7 @@ namespace MelneTra.Forms
                 string tempSizeString;
                 foreach (DataRow row in ProductsDB.mProductSizesForProductGetAll(InfoClass.Instance.ProductRow.ProductID))
                 {
-                    tempSizeString = LanguageDB.mGetValue((DataRow)ProductsDB.mSizeRowGet((int)row["SizeID"]));
+                    tempSizeString = LanguageDB.mGetValue(ProductsDB.mSizeRowGet((int)row["SizeID"]));
                     if (InfoClass.Instance.FamilyRow.LanguageDBField != "_Family_Custom")
                     {
                         comboboxProductSize.Items.Add(tempSizeString);
@@ -443,8 +443,7 @@ namespace MelneTra.Forms
             try
             {
                 if (!FormMain.Instance.EnableViewEvents) { return; }
-                NavStatusEnum tempNavStatus = FormMain.Instance.aNavigator.GetStatus(FormMain.Instance.CurrentView);
-                if (tempNavStatus == NavStatusEnum.Passed)
+                if (FormMain.Instance.aNavigator.GetStatus(FormMain.Instance.CurrentView) == NavStatusEnum.Passed)
                 {
                     if (new FormDialog("", LanguageDB.mGetValue("messageIfYouContinueYouWillLooseAll"), MessageBoxButtons.OKCancel, MessageBoxIcon.Warning).ShowDialog() == DialogResult.OK)
                     {

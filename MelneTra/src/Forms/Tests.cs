@@ -324,10 +324,10 @@ namespace MelneTra.Forms
             // stack charts.
             tabpagePercentile.Controls.Clear();
 
-            FormWeibull wf = new FormWeibull(InfoClass.Instance.JVXProductRow, InfoClass.Instance.JVX3Attenuation(aEar).PAR, 0, InfoClass.Instance.JVX3Attenuation(aEar).u_lab, 0);
-            wf.Dock = DockStyle.Fill;
+            FormWeibull formWeibull = new FormWeibull(InfoClass.Instance.JVXProductRow, InfoClass.Instance.JVX3Attenuation(aEar).PAR, 0, InfoClass.Instance.JVX3Attenuation(aEar).u_lab, 0);
+            formWeibull.Dock = DockStyle.Fill;
 
-            tabpagePercentile.Controls.Add(wf);
+            tabpagePercentile.Controls.Add(formWeibull);
 
 
 
