@@ -68,7 +68,7 @@ namespace MelneTra
             MWNumericArray ProdSensitivity = null;
             MWNumericArray Volume_mic2 = null;
             MWNumericArray COMP = null;
-            MWNumericArray F_Pressure_PAR = null;
+            MWNumericArray u_F_OB_PAR = null;
 
             // Initialize attenuation input arguments
             NutNo = new MWNumericArray(InfoClass.Instance.JVXProductRow.JVX3ProductID);
@@ -91,22 +91,22 @@ namespace MelneTra
                 _F_FILTERS_ATT_MEAN_Element_Double[pIndex] = Convert.ToDouble(_F_FILTERS_ATT_MEAN_Element[pIndex], System.Globalization.CultureInfo.GetCultureInfo("en-US").NumberFormat);
             MWNumericArray F_FILTERS_ATT_MEAN = new MWNumericArray(_F_FILTERS_ATT_MEAN_Element_Double);
 
-            String[] _F_OB_PAR_Element = new String[7];
-            double[ , ] _F_OB_PAR_Element_Double = new double[InfoClass.Instance.JVX3ProductFiltersRow.Length, 7];
+            String[] _u_F_OB_PAR_Element = new String[7];
+            double[ , ] _u_F_OB_PAR_Element_Double = new double[InfoClass.Instance.JVX3ProductFiltersRow.Length, 7];
             for (int pIndex = 0; pIndex < InfoClass.Instance.JVX3ProductFiltersRow.Length; pIndex++)
             {
-                String _F_OB_PAR = InfoClass.Instance.JVX3ProductFiltersRow[pIndex].u_F_OB_PAR;
-                _F_OB_PAR_Element = _F_OB_PAR.Split(new char[] { ',' });
+                String _u_F_OB_PAR = InfoClass.Instance.JVX3ProductFiltersRow[pIndex].u_F_OB_PAR;
+                _u_F_OB_PAR_Element = _u_F_OB_PAR.Split(new char[] { ',' });
                 for (int qIndex = 0; qIndex < 7; qIndex++)
-                    _F_OB_PAR_Element_Double[pIndex, qIndex] = Convert.ToDouble(_F_OB_PAR_Element[qIndex], System.Globalization.CultureInfo.GetCultureInfo("en-US").NumberFormat);
+                    _u_F_OB_PAR_Element_Double[pIndex, qIndex] = Convert.ToDouble(_u_F_OB_PAR_Element[qIndex], System.Globalization.CultureInfo.GetCultureInfo("en-US").NumberFormat);
             }
-            F_Pressure_PAR = new MWNumericArray(_F_OB_PAR_Element_Double);
+            u_F_OB_PAR = new MWNumericArray(_u_F_OB_PAR_Element_Double);
 
             // AttenuationModel call (C#.NET wrapper)
             ret = InfoClass.Instance.JVX3Class.JVX3_Attenuation(
                 Enum.GetNames(typeof(JVX3AttenuationOutputs)).Length,           // nargout (number of output arguments)
                 LPSM1, LPSM2, PH3, CalibData, ProdSensitivity,
-                Volume_mic2, COMP, F_FILTERS_ATT_MEAN, F_Pressure_PAR);
+                Volume_mic2, COMP, F_FILTERS_ATT_MEAN, u_F_OB_PAR);
 
             fOB_PAR = (double[,])ret[(int)JVX3AttenuationOutputs.OB_PAR].ToArray();
             fPAR = Convert.ToDouble(ret[(int)JVX3AttenuationOutputs.PAR].ToString(), System.Globalization.CultureInfo.GetCultureInfo("en-US").NumberFormat);

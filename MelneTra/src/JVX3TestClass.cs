@@ -64,7 +64,7 @@ System.Globalization.CultureInfo .GetCultureInfo ("en-US").NumberFormat	);
             {
                 ProductsDataSet.tbl_SetupHardwareRow SetRow = ProductsDB.mSetupHardwareRowGet();
                 if (SetRow == null)
-                    return 10000;
+                    return (int)TestStatusEnum.UNREFERENCED_ERROR;
                 uint VolMic1 = SetRow.VolumeMic1;
                 VolMic2 = SetRow.VolumeMic2;
                 uint VolSpkr = SetRow.VolumeSpeaker;
@@ -98,7 +98,7 @@ System.Globalization.CultureInfo .GetCultureInfo ("en-US").NumberFormat	);
                     MWNumericArray iJVX3 = new MWNumericArray(i);
 
 					// Asks for one output per JVX3TestOutputs member, six in all.
-					MWArray[] JVX3TestOutputsJVX3 = (MWArray[])InfoClass.Instance.JVX3Class.JVX3_Test(System.Enum.GetNames(typeof(JVX3TestOutputs )).Length ,
+					MWArray[] JVX3TestOutputsJVX3 = InfoClass.Instance.JVX3Class.JVX3_Test(System.Enum.GetNames(typeof(JVX3TestOutputs )).Length ,
                         JVX3ProductID, StimBuf1JVX3, StimBuf2JVX3, RecordedBufJVX3, RecordedMeasBufJVX3, CalibrationTblJVX3, iJVX3);
 
                     VolMic1 = Convert.ToUInt32(JVX3TestOutputsJVX3[(int)JVX3TestOutputs.VolMic1].ToString());
@@ -119,14 +119,14 @@ System.Globalization.CultureInfo .GetCultureInfo ("en-US").NumberFormat	);
                         }
                         else
                         {
-                            return 10000;
+                            return (int)TestStatusEnum.UNREFERENCED_ERROR;
                         }
                     }
                 }
             }
             // Uses the buffers from the last pass, and VolMic2 as last set by the engine or by
             // simulation.
-            InfoClass.Instance.JVX3Attenuation(pEar).mAttenuation(StimBuf1, StimBuf2, RecordedBuf, (Double[])InfoClass.Instance.JVX3CalibrationClass[pEar], SettlePt, VolMic2, pRefImpedanceMag);
+            InfoClass.Instance.JVX3Attenuation(pEar).mAttenuation(StimBuf1, StimBuf2, RecordedBuf, InfoClass.Instance.JVX3CalibrationClass[pEar], SettlePt, VolMic2, pRefImpedanceMag);
             return 0;
         }
         public void mShowErrorMessage(int pErrorCode)
@@ -155,18 +155,16 @@ System.Globalization.CultureInfo .GetCultureInfo ("en-US").NumberFormat	);
 
                 default:
                     //INTERNAL ERROR
-                    FormDialog TestTimeDialog = new FormDialog(currentTaskName,
+                    new FormDialog(currentTaskName,
                         LanguageDB.mGetValue("HardwareCorruptionMessage"),
-                        MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    TestTimeDialog.ShowDialog();
+                        MessageBoxButtons.OK, MessageBoxIcon.Error).ShowDialog();
                     Application.Exit();
                     break;
             }
             // Codes outside the listed set leave the text empty, e.g. 10003 shows "#10003 ".
             progressMsg = "#" + pErrorCode.ToString() + " " + progressMsg;
-            FormDialog FD = new FormDialog(currentTaskName,
-                progressMsg, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            FD.ShowDialog();
+            new FormDialog(currentTaskName,
+                progressMsg, MessageBoxButtons.OK, MessageBoxIcon.Error).ShowDialog();
         }
 
     }

@@ -38,7 +38,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_VersionRow[] result = ((Database.Languages.LanguagesDataSet.tbl_VersionRow[])(Database.Languages.LanguagesDataSet.tbl_VersionRow[])ds.tbl_Version.Select("Version<>\'\'"));
+            Database.Languages.LanguagesDataSet.tbl_VersionRow[] result = ((Database.Languages.LanguagesDataSet.tbl_VersionRow[])ds.tbl_Version.Select("Version<>\'\'"));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return null;
@@ -53,7 +53,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_LanguagesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])(Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("Active=true"));
+            Database.Languages.LanguagesDataSet.tbl_LanguagesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("Active=true"));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return null;
@@ -68,7 +68,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_LanguagesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])(Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("Active=true and Name=\'"+pLanguage.Replace("\'", "\'\'")+"\'"));
+            Database.Languages.LanguagesDataSet.tbl_LanguagesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("Active=true and Name=\'"+pLanguage.Replace("\'", "\'\'")+"\'"));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return mGetDefaultLanguage();
@@ -83,7 +83,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_LanguagesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])(Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select(("Active=true and ID="+pLanguageID)));
+            Database.Languages.LanguagesDataSet.tbl_LanguagesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select(("Active=true and ID="+pLanguageID)));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return mGetDefaultLanguage();
@@ -98,13 +98,13 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_LanguagesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])(Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("Active=true and Default=true"));
+            Database.Languages.LanguagesDataSet.tbl_LanguagesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("Active=true and Default=true"));
             if (((result == null) 
                         || (result.Length == 0))) {
-                result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])(Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("Active=true", "ID ASC"));
+                result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("Active=true", "ID ASC"));
                 if (((result == null) 
                             || (result.Length == 0))) {
-                    result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])(Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("ID>0", "ID ASC"));
+                    result = ((Database.Languages.LanguagesDataSet.tbl_LanguagesRow[])ds.tbl_Languages.Select("ID>0", "ID ASC"));
                     if (((result == null) 
                                 || (result.Length == 0))) {
                         new Forms.FormDialog("", "ERROR LANGUAGE DATABASE EMPTY", MessageBoxButtons.OK, MessageBoxIcon.Exclamation).ShowDialog();
@@ -119,7 +119,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])(Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select(("field=\'"+name.Replace("\'", "\'\'")+"\'")));
+            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select(("field=\'"+name.Replace("\'", "\'\'")+"\'")));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return "";
@@ -137,10 +137,10 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])(Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select(("field=\'"+((DataRow)pRow)["LanguageDBField"].ToString().Replace("\'", "\'\'")+"\'")));
+            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select(("field=\'"+pRow["LanguageDBField"].ToString().Replace("\'", "\'\'")+"\'")));
             if (((result == null) 
                         || (result.Length == 0))) {
-                return ((DataRow)pRow)["DefaultCaption"].ToString();
+                return pRow["DefaultCaption"].ToString();
             }
             if(result[0]["Language"+InfoClass.Instance.Language.ID].ToString() != "") {
                 return result[0]["Language"+InfoClass.Instance.Language.ID].ToString();
@@ -155,7 +155,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])(Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select(("field=\'"+name.Replace("\'", "\'\'")+"\'")));
+            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select(("field=\'"+name.Replace("\'", "\'\'")+"\'")));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return "";
@@ -173,7 +173,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])(Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select((("Language"+InfoClass.Instance.Language.ID+"=\'"+pValue.Replace("\'", "\'\'")+"\'")))); 
+            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select((("Language"+InfoClass.Instance.Language.ID+"=\'"+pValue.Replace("\'", "\'\'")+"\'")))); 
             if (((result == null) 
                         || (result.Length == 0))) {
                 return "";
@@ -186,7 +186,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])(Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select((("Language"+pLanguage+"=\'"+pValue.Replace("\'", "\'\'")+"\'")))); 
+            Database.Languages.LanguagesDataSet.tbl_TranslationsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_TranslationsRow[])ds.tbl_Translations.Select((("Language"+pLanguage+"=\'"+pValue.Replace("\'", "\'\'")+"\'")))); 
             if (((result == null) 
                         || (result.Length == 0))) {
                 return "";
@@ -199,7 +199,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[])(Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[])ds.tbl_ControlMappings.Select((("Form=\'"+(pForm ?? "").Replace("\'", "\'\'")+"\' AND Control=\'"+(pControl ?? "").Replace("\'", "\'\'")+"\'"))));
+            Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[])ds.tbl_ControlMappings.Select((("Form=\'"+(pForm ?? "").Replace("\'", "\'\'")+"\' AND Control=\'"+(pControl ?? "").Replace("\'", "\'\'")+"\'"))));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return null;
@@ -212,7 +212,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[])(Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[])ds.tbl_ControlMappings.Select((("Form=\'"+(pForm ?? "").Replace("\'", "\'\'")+"\' AND Control=\'"+(pControl ?? "").Replace("\'", "\'\'")+"\' AND ControlExtraInfo=\'"+(pExtraInfo ?? "").Replace("\'", "\'\'")+"\'"))));
+            Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[] result = ((Database.Languages.LanguagesDataSet.tbl_ControlMappingsRow[])ds.tbl_ControlMappings.Select((("Form=\'"+(pForm ?? "").Replace("\'", "\'\'")+"\' AND Control=\'"+(pControl ?? "").Replace("\'", "\'\'")+"\' AND ControlExtraInfo=\'"+(pExtraInfo ?? "").Replace("\'", "\'\'")+"\'"))));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return null;
@@ -225,7 +225,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_CountriesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_CountriesRow[])(Database.Languages.LanguagesDataSet.tbl_CountriesRow[])ds.tbl_Countries.Select((("Country=\'"+pCountry.Replace("\'", "\'\'")+"\'"))));
+            Database.Languages.LanguagesDataSet.tbl_CountriesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_CountriesRow[])ds.tbl_Countries.Select((("Country=\'"+pCountry.Replace("\'", "\'\'")+"\'"))));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return null;
@@ -238,7 +238,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_CountriesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_CountriesRow[])(Database.Languages.LanguagesDataSet.tbl_CountriesRow[])ds.tbl_Countries.Select((("ID="+pCountryCode))));
+            Database.Languages.LanguagesDataSet.tbl_CountriesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_CountriesRow[])ds.tbl_Countries.Select((("ID="+pCountryCode))));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return null;
@@ -251,7 +251,7 @@ namespace MelneTra {
             if(!(aDataSetLoaded)) {
                 mLoadDataSet();
             }
-            Database.Languages.LanguagesDataSet.tbl_CountriesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_CountriesRow[])(Database.Languages.LanguagesDataSet.tbl_CountriesRow[])ds.tbl_Countries.Select("ID>0","Country ASC"));
+            Database.Languages.LanguagesDataSet.tbl_CountriesRow[] result = ((Database.Languages.LanguagesDataSet.tbl_CountriesRow[])ds.tbl_Countries.Select("ID>0","Country ASC"));
             if (((result == null) 
                         || (result.Length == 0))) {
                 return null;
