@@ -6,7 +6,7 @@ using Xunit;
 namespace MelneTra.Tests
 {
     /// <summary>
-    /// The database update tool (003): DataBaseClass and the tool's Main, on databases made in a
+    /// The database update tool: DataBaseClass and the tool's Main, on databases made in a
     /// temporary folder from MelneTra/Database/Results.sql and from a small legacy table.
     /// </summary>
     public class DatabaseUpdateToolTests : IDisposable

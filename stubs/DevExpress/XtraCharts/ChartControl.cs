@@ -36,13 +36,13 @@ namespace DevExpress.XtraCharts
             BackColor = Color.White;
             Series = new SeriesCollection(this);
             Legend = new Legend { aChart = this };
-            Border = new RectangleBorder { aChart = this };
+            Border = new RectangularBorder { aChart = this };
             SeriesTemplate = new SeriesBase();
         }
 
         public SeriesCollection Series { get; }
         public Legend Legend { get; }
-        public RectangleBorder Border { get; }
+        public RectangularBorder Border { get; }
 
         // Settings for series made from a data source; no data source is bound, so they are only kept.
         public SeriesBase SeriesTemplate { get; }
@@ -148,7 +148,7 @@ namespace DevExpress.XtraCharts
         public int SpacingVertical { get; set; } = 2;
     }
 
-    public class RectangleBorder : ChartElement
+    public class RectangularBorder : ChartElement
     {
         private Color aColor = Color.FromArgb(160, 160, 160);
 

@@ -1,8 +1,9 @@
 // Stand-in for the DevExpress editor settings (DevExpress.XtraEditors.Repository): the Properties object of each
-// editor, one instance for the editor's life, and RepositoryItemCheckEdit (the check-box editor of a tree column).
-// Settings that matter are handed on to the editor; appearance is kept, and its font becomes the editor's font at
-// EndInit when the designer asked for it.
+// editor, one instance for the editor's life, RepositoryItemCheckEdit (the check-box editor of a tree column) and
+// RepositoryItemCollection (a tree list's repository items). Settings that matter are handed on to the editor;
+// appearance is kept, and its font becomes the editor's font at EndInit when the designer asked for it.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -11,6 +12,16 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    public class RepositoryItemCollection
+    {
+        private readonly List<RepositoryItem> aItems = new List<RepositoryItem>();
+
+        public void AddRange(RepositoryItem[] pItems)
+        {
+            aItems.AddRange(pItems);
+        }
+    }
+
     public class RepositoryItem : Component, ISupportInitialize
     {
         internal Control aOwner;
