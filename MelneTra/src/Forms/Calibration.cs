@@ -1004,7 +1004,7 @@ namespace MelneTra.Forms
         /// </summary>
         public void mShowErrorMessage(int pErrorCode)
         {
-            if (pErrorCode == 5001)
+            if (pErrorCode == (int)CalibrationStatusEnum.INVALID_CHECKSUM)
             {
                 new FormDialog("", LanguageDB.mGetValue("IncorrectMicrophoneInfo"), MessageBoxButtons.OK, MessageBoxIcon.Warning).ShowDialog();
             }
@@ -1115,7 +1115,7 @@ namespace MelneTra.Forms
                 }
                 catch
                 {
-                    mShowErrorMessage(5001);
+                    mShowErrorMessage((int)CalibrationStatusEnum.INVALID_CHECKSUM);
                     return;
                 }
 

@@ -663,7 +663,7 @@ namespace MelneTra.Forms
                         // Each employee needs at least one visit of test type 2, because the new
                         // visit copies its data from that visit. The rows returned here are only
                         // checked, not used.
-                        ResultsDataSet.tbl_VisitRow[] visitRowsOriginal = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, 2);
+                        ResultsDataSet.tbl_VisitRow[] visitRowsOriginal = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, (int)TestTypeEnum.GoodFit);
                         if (visitRowsOriginal == null || visitRowsOriginal.Length == 0)
                         {
                             throw new Exception("Could not find good fit visit data for " + Row[0].ToString() + " " + Row[1].ToString());
@@ -753,11 +753,11 @@ namespace MelneTra.Forms
                         // visits of that type.
                         if (nextReat == (int)TestTypeEnum.GoodFitReat)
                         {
-                            visitRows = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, 2);
+                            visitRows = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, (int)TestTypeEnum.GoodFit);
                         }
                         else
                         {
-                            visitRows = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, 3);    
+                            visitRows = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, (int)TestTypeEnum.PoorFitBeforeReat);    
                         }
 
                         // The outcome values from the source visit's filtered results are carried
@@ -869,13 +869,13 @@ namespace MelneTra.Forms
                             ob_par[k].u_F_OB_PAR_B = 0;
 
                             n_ob_par[k*2].VisitGUID = newVisit.VisitGUID;
-                            n_ob_par[k*2].Ear = 0;
+                            n_ob_par[k*2].Ear = (int)EarEnum.Left;
                             n_ob_par[k*2].Frequency = freq;
                             n_ob_par[k*2].TestNumber = 0;
                             n_ob_par[k * 2].Value = coefficients[0, k];
 
                             n_ob_par[k*2+1].VisitGUID = newVisit.VisitGUID;
-                            n_ob_par[k*2+1].Ear = 1;
+                            n_ob_par[k*2+1].Ear = (int)EarEnum.Right;
                             n_ob_par[k*2+1].Frequency = freq;
                             n_ob_par[k*2+1].TestNumber = 0;
                             n_ob_par[k*2+1].Value = coefficients[0,k];
