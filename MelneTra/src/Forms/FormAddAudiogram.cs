@@ -285,11 +285,11 @@ namespace MelneTra.Forms
                 LineSeriesView[] vLineSeriesViewArray = new LineSeriesView[2] { new LineSeriesView(), new LineSeriesView() };
                 // A new line view replaces each series view on every redraw. Crosses in blue mark
                 // the left ear and circles in red mark the right ear.
-                this.chartAudiogram.Series[0].View = vLineSeriesViewArray[0] as LineSeriesView;
+                this.chartAudiogram.Series[0].View = vLineSeriesViewArray[0];
                 vLineSeriesViewArray[0].LineMarkerOptions.Kind = MarkerKind.Cross;
                 vLineSeriesViewArray[0].Color = Color.Blue;
 
-                this.chartAudiogram.Series[1].View = vLineSeriesViewArray[1] as LineSeriesView;
+                this.chartAudiogram.Series[1].View = vLineSeriesViewArray[1];
                 vLineSeriesViewArray[1].LineMarkerOptions.Kind = MarkerKind.Circle;
                 vLineSeriesViewArray[1].Color = Color.Red;
 

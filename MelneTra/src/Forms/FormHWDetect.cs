@@ -78,8 +78,7 @@ namespace MelneTra.Forms
             }
             catch(Exception aExeption)
             {
-                string aString = aExeption.Source;
-                new FormDialog(aString, "Error:  \t" + aExeption.Message + Environment.NewLine + "StackTrace:\t" + aExeption.StackTrace.ToString(), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error).ShowDialog();
+                new FormDialog(aExeption.Source, "Error:  \t" + aExeption.Message + Environment.NewLine + "StackTrace:\t" + aExeption.StackTrace.ToString(), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error).ShowDialog();
                 // 10000000 is returned only when the close call throws, after the error dialog has
                 // been dismissed.
                 return 10000000;
@@ -344,10 +343,9 @@ namespace MelneTra.Forms
             }
 			catch (Exception aExeption)
 			{
-				string aString = aExeption.Source;
                 // Database errors are shown to the user and not rethrown, so detection still
                 // reports success.
-                new FormDialog(aString, "Error:  \t" + aExeption.Message + Environment.NewLine + "StackTrace:\t" + aExeption.StackTrace.ToString(), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error).ShowDialog();
+                new FormDialog(aExeption.Source, "Error:  \t" + aExeption.Message + Environment.NewLine + "StackTrace:\t" + aExeption.StackTrace.ToString(), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error).ShowDialog();
 			}
         
         }

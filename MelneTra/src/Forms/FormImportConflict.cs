@@ -48,7 +48,7 @@ namespace MelneTra.Forms
             Add
         }
 
-        private bool pCompanyImport = true;
+        private bool aCompanyImport = true;
         private bool aOldRecordKept = true;
 
         public static void mResetApplyToAll()
@@ -196,7 +196,7 @@ namespace MelneTra.Forms
             dgNew.Columns["CompanyGUID"].Visible = false;
             dgResult.Columns["CompanyGUID"].Visible = false;
             // Tells the handlers and the save step that EmployeeGUID exists and must be used.
-            pCompanyImport = false;
+            aCompanyImport = false;
 
             pictureBoxIcon.Image = System.Drawing.SystemIcons.Warning.ToBitmap();
             mAdjustCulture(false);
@@ -256,7 +256,7 @@ namespace MelneTra.Forms
                 // The incoming values are used, but the stored row's keys are kept so the save
                 // updates the existing record instead of creating one.
                 dtResult.Rows[0]["CompanyGUID"] = dtOld.Rows[0]["CompanyGUID"];
-                if (!pCompanyImport)
+                if (!aCompanyImport)
                 {
                     dtResult.Rows[0]["EmployeeGUID"] = dtOld.Rows[0]["EmployeeGUID"];
                 }
@@ -300,7 +300,7 @@ namespace MelneTra.Forms
                 }
                 dtResult.Rows[0].ItemArray = dtNew.Rows[0].ItemArray;
                 dtResult.Rows[0]["CompanyGUID"] = dtOld.Rows[0]["CompanyGUID"];
-                if (!pCompanyImport)
+                if (!aCompanyImport)
                 {
                     dtResult.Rows[0]["EmployeeGUID"] = dtOld.Rows[0]["EmployeeGUID"];
                 }
@@ -326,11 +326,11 @@ namespace MelneTra.Forms
                 // The incoming values get a fresh GUID, so the save inserts a separate record and
                 // leaves the stored one unchanged.
                 dtResult.Rows[0].ItemArray = dtNew.Rows[0].ItemArray;
-                if (pCompanyImport)
+                if (aCompanyImport)
                 {
                     dtResult.Rows[0]["CompanyGUID"] = System.Guid.NewGuid().ToString();
                 }
-                else if (!pCompanyImport)
+                else if (!aCompanyImport)
                 {
                     dtResult.Rows[0]["EmployeeGUID"] = System.Guid.NewGuid().ToString();
                 }
@@ -339,7 +339,7 @@ namespace MelneTra.Forms
                 do
                 {
                     i++;
-                    if (pCompanyImport)
+                    if (aCompanyImport)
                     {
                         sel = ResultsDB.mCompanyDataTable().Select("Name='" + dtResult.Rows[0]["Name"].ToString().Replace("'", "''") + "_" + i + "'");
                     }
@@ -348,7 +348,7 @@ namespace MelneTra.Forms
                         sel = ResultsDB.mEmployeeDataTable(dtResult.Rows[0]["CompanyGUID"].ToString()).Select("LastName='" + dtResult.Rows[0]["LastName"].ToString().Replace("'", "''") + "_" + i + "'");
                     }
                 } while (sel.Length != 0);
-                dtResult.Rows[0][pCompanyImport ? "Name" : "LastName"] = dtResult.Rows[0][pCompanyImport ? "Name" : "LastName"].ToString() + "_" + i;
+                dtResult.Rows[0][aCompanyImport ? "Name" : "LastName"] = dtResult.Rows[0][aCompanyImport ? "Name" : "LastName"].ToString() + "_" + i;
                 // Adds the existing record as a second row, so the result grid shows both entries
                 // that remain after the add. Only row 0 is saved.
                 DataRow row = dtResult.NewRow();
@@ -374,7 +374,7 @@ namespace MelneTra.Forms
             if (!radioButtonOld.Checked)
             {
                 aOldRecordKept = false;
-                if (pCompanyImport)
+                if (aCompanyImport)
                 {
                     ResultsDataSet.tbl_CompanyRow row;
                     // "Add" asks for a new row. Every other option loads the stored row by the

@@ -62,8 +62,6 @@ namespace MelneTra.Forms
 
         private void FormLogin_Load(object sender, EventArgs e)
         {
-            string pProductVersion = Application.ProductVersion;
-
             if (aImplementers != null)
             {
                 foreach (ResultsDataSet.tbl_ImplementerRow row in aImplementers)
@@ -80,7 +78,7 @@ namespace MelneTra.Forms
                 }
             }
 
-            labelVersionNumber.Text = pProductVersion;
+            labelVersionNumber.Text = Application.ProductVersion;
 
             // New accounts can be created only when the test hardware is present.
             if (InfoClass.Instance.HWIsPresent == false)

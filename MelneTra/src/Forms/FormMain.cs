@@ -86,7 +86,7 @@ namespace MelneTra.Forms
             // The PAR summary is shown only before the Results step and only for a real
             // measurement; -999 or below is treated as no value. Math.Round(x, 0) rounds half to
             // even, so 23.6 shows "24 dB" and 22.5 shows "22 dB".
-            if (fCurrentView < ViewEnum.Results && InfoClass.Instance.JVX3Attenuation(EarEnum.Right) != null && InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR > (double)-999.0)
+            if (fCurrentView < ViewEnum.Results && InfoClass.Instance.JVX3Attenuation(EarEnum.Right) != null && InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR > -999.0)
             {
                 itemF_PAR_R.Visible = true;
                 itemF_PAR_R.Caption = Math.Round(InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR, 0).ToString() + " " + LanguageDB.mGetValue("dB");
@@ -98,7 +98,7 @@ namespace MelneTra.Forms
         public void mUpdatePARValLeft()
         {
             // Same rule as the right ear, using the left-ear attenuation.
-            if (fCurrentView < ViewEnum.Results && InfoClass.Instance.JVX3Attenuation(EarEnum.Left) != null && InfoClass.Instance.JVX3Attenuation(EarEnum.Left).PAR > (double)-999.0)
+            if (fCurrentView < ViewEnum.Results && InfoClass.Instance.JVX3Attenuation(EarEnum.Left) != null && InfoClass.Instance.JVX3Attenuation(EarEnum.Left).PAR > -999.0)
             {
                 itemF_PAR_L.Visible = true;
                 itemF_PAR_L.Caption = Math.Round(InfoClass.Instance.JVX3Attenuation(EarEnum.Left).PAR, 0).ToString() + " " + LanguageDB.mGetValue("dB");
@@ -142,7 +142,7 @@ namespace MelneTra.Forms
 
                 //Load Intro Control on Startup
                 aViews[(int)ViewEnum.Welcome] = new Welcome();
-                ((Control)aViews[(int)ViewEnum.Welcome]).Dock = DockStyle.Fill;
+                aViews[(int)ViewEnum.Welcome].Dock = DockStyle.Fill;
 
                 //Update Nav Status
                 aNavigator.SetStatus(ViewEnum.Welcome, NavStatusEnum.Passing);
@@ -379,9 +379,9 @@ namespace MelneTra.Forms
                             aViews[(int)ViewEnum.Reports] = new Reports();
                             break;
                     }
-                    ((Control)aViews[(int)pViewToDisplay]).Dock = DockStyle.Fill;
+                    aViews[(int)pViewToDisplay].Dock = DockStyle.Fill;
                 }
-                panelViewContainer.Controls.Add((Control)aViews[(int)pViewToDisplay]);
+                panelViewContainer.Controls.Add(aViews[(int)pViewToDisplay]);
                 ((IEARfitWindow)aViews[(int)pViewToDisplay]).mAdjustCulture(false);
 
 
@@ -474,10 +474,9 @@ namespace MelneTra.Forms
                     default:
                         // The previous step is found by enum arithmetic, so ViewEnum members must
                         // stay declared in wizard order with consecutive values. For example, from
-                        // ProductSize this shows the member declared just before it (Product).
-                        // Parsing the name back only round-trips the value; it does not check that
-                        // the result is in range.
-                        mUpdateDisplay((ViewEnum)Enum.Parse(typeof(ViewEnum), ((ViewEnum)(fCurrentView - 1)).ToString()));
+                        // ProductSize this shows the member declared just before it (Product). The
+                        // result is not checked to be in range.
+                        mUpdateDisplay(fCurrentView - 1);
                         break;
                 }
 
@@ -512,7 +511,7 @@ namespace MelneTra.Forms
                     // directly.
                     case ViewEnum.Product:
                         if (aNavigator.GetStatus(fCurrentView) == NavStatusEnum.Passed)
-                            mUpdateDisplay((ViewEnum)Enum.Parse(typeof(ViewEnum), ((ViewEnum)(fCurrentView + 1)).ToString()));
+                            mUpdateDisplay(fCurrentView + 1);
                         else
                         {
                             aNavigator.SetStatus(ViewEnum.Reports, NavStatusEnum.Enable);
@@ -532,7 +531,7 @@ namespace MelneTra.Forms
                         }
                         break;
                     default:
-                        mUpdateDisplay((ViewEnum)Enum.Parse(typeof(ViewEnum), ((ViewEnum)(fCurrentView + 1)).ToString()));
+                        mUpdateDisplay(fCurrentView + 1);
                         break;
                 }
 
@@ -836,7 +835,7 @@ namespace MelneTra.Forms
             {
                 // F1 opens the help file named in settings, relative to the program folder, with
                 // its associated application.
-                Program.mStartFile(Path.Combine(Application.StartupPath, ((Settings)Settings.Default).HelpFile));
+                Program.mStartFile(Path.Combine(Application.StartupPath, Settings.Default.HelpFile));
             }
             catch (Exception e)
             {
@@ -912,7 +911,7 @@ namespace MelneTra.Forms
                     // Rebuilt views need Fill docking again, just as newly created ones do in
                     // mUpdateDisplay.
                     if (aViews[i] != null)
-                        ((Control)aViews[i]).Dock = DockStyle.Fill;
+                        aViews[i].Dock = DockStyle.Fill;
 
                     //Reset Information
                     InfoClass.Instance.mResetInfo(viewType);

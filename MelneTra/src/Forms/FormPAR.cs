@@ -50,7 +50,7 @@ namespace MelneTra.Forms
             }
             catch (Exception exc)
             {
-                FormDialog ErrorMessage = new FormDialog((string)exc.Source,
+                FormDialog ErrorMessage = new FormDialog(exc.Source,
                         "Error:  \t" + exc.Message+Environment .NewLine  +
                     "StackTrace:\t" + exc.StackTrace.ToString(),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -95,15 +95,13 @@ namespace MelneTra.Forms
                         // so the two stay apart when both are shown.
                         if (iEar == (int)EarEnum.Right)
                         {
-                            ((DevExpress.XtraCharts.SimpleMarker)(seriesViewLine[iEar].LineMarkerOptions)
-                                ).Kind = DevExpress.XtraCharts.MarkerKind.Circle;
+                            seriesViewLine[iEar].LineMarkerOptions.Kind = DevExpress.XtraCharts.MarkerKind.Circle;
                             series[iEar].View.Color = Color.Red;
                             series[iEar].Points.AddRange(aSeriesPoints[(int)EarEnum.Right]);
                         }
                         else
                         {
-                            ((DevExpress.XtraCharts.SimpleMarker)(seriesViewLine[iEar].LineMarkerOptions)
-                                ).Kind = DevExpress.XtraCharts.MarkerKind.Star;
+                            seriesViewLine[iEar].LineMarkerOptions.Kind = DevExpress.XtraCharts.MarkerKind.Star;
                             series[iEar].View.Color = Color.Blue;
                             series[iEar].Points.AddRange(aSeriesPoints[(int)EarEnum.Left]);
                         }
@@ -141,7 +139,7 @@ namespace MelneTra.Forms
             {
                 // Any failure shows the exception details and then a shutdown notice, and exits
                 // the application.
-                FormDialog ErrorMessage = new FormDialog((string)exc.Source,
+                FormDialog ErrorMessage = new FormDialog(exc.Source,
                       "Error:  \t" + exc.Message + Environment.NewLine +
                     "StackTrace:\t" + exc.StackTrace.ToString(),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -166,7 +164,7 @@ namespace MelneTra.Forms
             }
             catch (Exception exc)
             {
-                FormDialog ErrorMessage = new FormDialog((string)exc.Source,
+                FormDialog ErrorMessage = new FormDialog(exc.Source,
                       "Error:  \t" + exc.Message + Environment.NewLine +
                     "StackTrace:\t" + exc.StackTrace.ToString(),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -67,7 +67,7 @@ namespace MelneTra.Forms
             this.Controls.Add(this.chartReference);
             this.Name = "FormPAR";
             this.Size = new System.Drawing.Size(462, 412);
-            this.Load += new System.EventHandler(this.ChartPAR_Load);
+            this.Load += new System.EventHandler(this.FormReference_Load);
             ((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(sideBySideBarSeriesLabel1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(series1)).EndInit();

@@ -100,7 +100,7 @@ namespace MelneTra.Forms
         /// <summary>
         /// Builds the chart only when the control first loads.
         /// </summary>
-        private void ChartPAR_Load(object sender, EventArgs e)
+        private void FormReference_Load(object sender, EventArgs e)
         {
             try
             {

@@ -1171,7 +1171,7 @@ namespace MelneTra.Forms
                             = ProductsDB.mProductSizeRowGet(aVisitRow.Product, aVisitRow.SizeLeft);
                         // JVX3_Product
                         ProductsDataSet.tbl_JVX3ProductRow aJVX3ProductRow
-                            = (ProductsDataSet.tbl_JVX3ProductRow)ProductsDB.mJVX3ProductRowGet(aProductSizeRow.JVX3ProductID);
+                            = ProductsDB.mJVX3ProductRowGet(aProductSizeRow.JVX3ProductID);
                         // PAR
                         oSheet.Cells[rowNum, colNum++] = Convert.ToInt32(aFilteredResultsRow.F_PAR_L);
                         // var PAR
@@ -1207,7 +1207,7 @@ namespace MelneTra.Forms
 
                         // Protected Exposure
                         // Deviation from safety factor
-                        int aIntegerDeviation = (int)Convert.ToInt32(aFilteredResultsRow.F_PAR_B) - (int)Convert.ToInt32(aFilteredResultsRow.u_F_PAR_B);
+                        int aIntegerDeviation = Convert.ToInt32(aFilteredResultsRow.F_PAR_B) - Convert.ToInt32(aFilteredResultsRow.u_F_PAR_B);
                         if (aIntegerDeviation < 0) aIntegerDeviation = 0;
                         if (0 != aVisitRow.Exposure)
                         {
@@ -1218,7 +1218,7 @@ namespace MelneTra.Forms
                             colNum += 1;
                         }
                         // Protected Maximum
-                        int aIntegerProtectedMaximum = (int)Convert.ToInt32(aCompanyRow.PEL) + aIntegerDeviation;
+                        int aIntegerProtectedMaximum = Convert.ToInt32(aCompanyRow.PEL) + aIntegerDeviation;
                         oSheet.Cells[rowNum, colNum++] = aIntegerProtectedMaximum;
                     }
                     else
