@@ -651,20 +651,20 @@ namespace MelneTra.Forms
             {
                 if (new FormDialog("", LanguageDB.mGetValue("CleanDBWarning"), MessageBoxButtons.YesNo, MessageBoxIcon.Question).ShowDialog() == DialogResult.Yes)
                 {
-                    foreach (ResultsDataSet.tbl_CompanyRow row in ResultsDB.mCompanyDataTable().Copy() as ResultsDataSet.tbl_CompanyDataTable)
+                    foreach (ResultsDataSet.tbl_CompanyRow lCompanyCopy in ResultsDB.mCompanyDataTable().Copy() as ResultsDataSet.tbl_CompanyDataTable)
                     {
-                        ResultsDataSet.tbl_CompanyRow row2 = ResultsDB.mCompanyRowGet(row.CompanyGUID);
-                        if (!ResultsDB.mCompanyRowDelete(row2))
+                        ResultsDataSet.tbl_CompanyRow lCompany = ResultsDB.mCompanyRowGet(lCompanyCopy.CompanyGUID);
+                        if (!ResultsDB.mCompanyRowDelete(lCompany))
                         {
-                            foreach (ResultsDataSet.tbl_EmployeeRow row3 in ResultsDB.mEmployeeDataTable(row2.CompanyGUID).Copy() as ResultsDataSet.tbl_EmployeeDataTable)
+                            foreach (ResultsDataSet.tbl_EmployeeRow lEmployeeCopy in ResultsDB.mEmployeeDataTable(lCompany.CompanyGUID).Copy() as ResultsDataSet.tbl_EmployeeDataTable)
                             {
-                                ResultsDataSet.tbl_EmployeeRow row4 = ResultsDB.mEmployeeRowGet(row3.EmployeeGUID);
-                                if (!ResultsDB.mEmployeeRowDelete(row4))
+                                ResultsDataSet.tbl_EmployeeRow lEmployee = ResultsDB.mEmployeeRowGet(lEmployeeCopy.EmployeeGUID);
+                                if (!ResultsDB.mEmployeeRowDelete(lEmployee))
                                 {
-                                    foreach (ResultsDataSet.tbl_AudiogramRow row5 in ResultsDB.mAudiogramDataTable(row4.EmployeeGUID).Copy() as ResultsDataSet.tbl_AudiogramDataTable)
+                                    foreach (ResultsDataSet.tbl_AudiogramRow lAudiogramCopy in ResultsDB.mAudiogramDataTable(lEmployee.EmployeeGUID).Copy() as ResultsDataSet.tbl_AudiogramDataTable)
                                     {
-                                        ResultsDataSet.tbl_AudiogramRow row6 = ResultsDB.mAudiogramRowGet(row4.EmployeeGUID, row5.AudiogramGUID);
-                                        ResultsDB.mAudiogramRowDelete(row6);
+                                        ResultsDataSet.tbl_AudiogramRow lAudiogram = ResultsDB.mAudiogramRowGet(lEmployee.EmployeeGUID, lAudiogramCopy.AudiogramGUID);
+                                        ResultsDB.mAudiogramRowDelete(lAudiogram);
                                     }
                                 }
                             }
@@ -745,7 +745,7 @@ namespace MelneTra.Forms
         private void buttonExport_Click(object sender, EventArgs e)
         {
             MelneTra.Database.Results.ResultsDataSet.tbl_EmployeeDataTable table;
-            bool flag2;
+            bool lWriteFailed;
             StreamWriter writer;
             try
             {
@@ -780,19 +780,19 @@ namespace MelneTra.Forms
                     if (this.mCheckAllInfo())
                     {
                         table = ResultsDB.mEmployeeDataTable(this.lookUpCompany.GetColumnValue("CompanyGUID").ToString());
-                        OleDbConnection pConnection = new OleDbConnection();
-                        string pTableName = "";
+                        OleDbConnection lConnection = new OleDbConnection();
+                        string lTableName = "";
                         if (this.radioButtonXLSFile.Checked)
                         {
                             if (this.FileDialog.FileName.Contains(".xlsx"))
                             {
-                                pConnection = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + this.FileDialog.FileName + ";Mode=ReadWrite;Extended Properties='Excel 12.0 Xml;HDR=YES'");
+                                lConnection = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + this.FileDialog.FileName + ";Mode=ReadWrite;Extended Properties='Excel 12.0 Xml;HDR=YES'");
                             }
                             else
                             {
-                                pConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName + ";Mode=ReadWrite;Extended Properties='Excel 8.0;HDR=YES'");
+                                lConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName + ";Mode=ReadWrite;Extended Properties='Excel 8.0;HDR=YES'");
                             }
-                            pTableName = LanguageDB.mGetValue("Employee", this.languageID);
+                            lTableName = LanguageDB.mGetValue("Employee", this.languageID);
                         }
                         else
                         {
@@ -807,19 +807,19 @@ namespace MelneTra.Forms
                                 writer.WriteLine("Format=Delimited(" + this.delimiter + ")");
                             }
                             writer.Close();
-                            pConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
-                            pTableName = this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+                            lConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
+                            lTableName = this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                         }
                         if (sender == this.buttonImportTemplate)
                         {
-                            flag2 = this.mEmployeeInfoWrite(pConnection, pTableName, table, true, false);
+                            lWriteFailed = this.mEmployeeInfoWrite(lConnection, lTableName, table, true, false);
                         }
                         else
                         {
-                            flag2 = this.mEmployeeInfoWrite(pConnection, pTableName, table, false, false);
+                            lWriteFailed = this.mEmployeeInfoWrite(lConnection, lTableName, table, false, false);
                         }
                         File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
-                        if (!flag2)
+                        if (!lWriteFailed)
                         {
                             new FormDialog("", LanguageDB.mGetValue("OperationSuccess"), MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
                         }
@@ -997,22 +997,22 @@ namespace MelneTra.Forms
                         DataRow[] rowArray = schemaTable.Select("TABLE_NAME<>''");
                         foreach (DataRow row in rowArray)
                         {
-                            foreach (LanguagesDataSet.tbl_LanguagesRow row2 in LanguageDB.mGetLanguages())
+                            foreach (LanguagesDataSet.tbl_LanguagesRow lLanguage in LanguageDB.mGetLanguages())
                             {
-                                if (row[2].ToString() == (LanguageDB.mGetValue("Employee", row2.ID) + "$"))
+                                if (row[2].ToString() == (LanguageDB.mGetValue("Employee", lLanguage.ID) + "$"))
                                 {
-                                    OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM [" + LanguageDB.mGetValue("Employee", row2.ID) + "$]", conn);
+                                    OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM [" + LanguageDB.mGetValue("Employee", lLanguage.ID) + "$]", conn);
                                     adapter.Fill(dataSet);
                                     conn.Close();
-                                    if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("LastName", row2.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("LastName", row2.ID)))
+                                    if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("LastName", lLanguage.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("LastName", lLanguage.ID)))
                                     {
-                                        if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("FirstName", row2.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("FirstName", row2.ID)))
+                                        if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("FirstName", lLanguage.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("FirstName", lLanguage.ID)))
                                         {
-                                            if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("ExposureLevel", row2.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("ExposureLevel", row2.ID)))
+                                            if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("ExposureLevel", lLanguage.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("ExposureLevel", lLanguage.ID)))
                                             {
-                                                if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Number", row2.ID)) && dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Section", row2.ID)) && dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Function", row2.ID)))
+                                                if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Number", lLanguage.ID)) && dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Section", lLanguage.ID)) && dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Function", lLanguage.ID)))
                                                 {
-                                                    this.languageID = row2.ID;
+                                                    this.languageID = lLanguage.ID;
                                                     found = true;
                                                     break;
                                                 }
@@ -1042,17 +1042,17 @@ namespace MelneTra.Forms
                         adapter2.Fill(dataSet);
                         conn.Close();
                         File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
-                        foreach (LanguagesDataSet.tbl_LanguagesRow row3 in LanguageDB.mGetLanguages())
+                        foreach (LanguagesDataSet.tbl_LanguagesRow lLanguage in LanguageDB.mGetLanguages())
                         {
-                            if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("LastName", row3.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("LastName", row3.ID)))
+                            if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("LastName", lLanguage.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("LastName", lLanguage.ID)))
                             {
-                                if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("FirstName", row3.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("FirstName", row3.ID)))
+                                if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("FirstName", lLanguage.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("FirstName", lLanguage.ID)))
                                 {
-                                    if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("ExposureLevel", row3.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("ExposureLevel", row3.ID)))
+                                    if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("ExposureLevel", lLanguage.ID)) || dataSet.Tables[0].Columns.Contains("*" + LanguageDB.mGetValue("ExposureLevel", lLanguage.ID)))
                                     {
-                                        if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Number", row3.ID)) && dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Section", row3.ID)) && dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Function", row3.ID)))
+                                        if (dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Number", lLanguage.ID)) && dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Section", lLanguage.ID)) && dataSet.Tables[0].Columns.Contains(LanguageDB.mGetValue("Function", lLanguage.ID)))
                                         {
-                                            this.languageID = row3.ID;
+                                            this.languageID = lLanguage.ID;
                                             found = true;
                                             break;
                                         }
@@ -1075,10 +1075,10 @@ namespace MelneTra.Forms
                         }
                         else
                         {
-                            string str = this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(".")) + "_Errors" + this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf("."));
-                            if (File.Exists(str))
+                            string lErrorFileName = this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(".")) + "_Errors" + this.FileDialog.FileName.Substring(this.FileDialog.FileName.LastIndexOf("."));
+                            if (File.Exists(lErrorFileName))
                             {
-                                File.Delete(str);
+                                File.Delete(lErrorFileName);
                             }
                             this.languageID = InfoClass.Instance.Language.ID;
                             if (!this.mCheckAllInfo())
@@ -1089,18 +1089,18 @@ namespace MelneTra.Forms
                             {
                                 if (this.FileDialog.FileName.Contains(".xlsx"))
                                 {
-                                    conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + str + ";Mode=ReadWrite;Extended Properties='Excel 12.0 Xml;HDR=YES'");
+                                    conn = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + lErrorFileName + ";Mode=ReadWrite;Extended Properties='Excel 12.0 Xml;HDR=YES'");
                                 }
                                 else
                                 {
-                                    conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + str + ";Mode=ReadWrite;Extended Properties='Excel 8.0;HDR=YES'");
+                                    conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + lErrorFileName + ";Mode=ReadWrite;Extended Properties='Excel 8.0;HDR=YES'");
                                 }
                                 this.mEmployeeInfoWrite(conn, LanguageDB.mGetValue("Employee", this.languageID), dataTable, false, true);
                             }
                             else
                             {
                                 StreamWriter writer2 = new StreamWriter(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
-                                writer2.WriteLine("[" + str.Substring(str.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "]");
+                                writer2.WriteLine("[" + lErrorFileName.Substring(lErrorFileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "]");
                                 if (this.delimiter == "\t")
                                 {
                                     writer2.WriteLine("Format=TabDelimited");
@@ -1111,10 +1111,10 @@ namespace MelneTra.Forms
                                 }
                                 writer2.Close();
                                 conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar)) + ";Extended Properties='text;HDR=Yes;FMT=Delimited'");
-                                this.mEmployeeInfoWrite(conn, str.Substring(str.LastIndexOf(Path.DirectorySeparatorChar) + 1), dataTable, false, true);
+                                this.mEmployeeInfoWrite(conn, lErrorFileName.Substring(lErrorFileName.LastIndexOf(Path.DirectorySeparatorChar) + 1), dataTable, false, true);
                                 File.Delete(this.FileDialog.FileName.Substring(0, this.FileDialog.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1) + "Schema.ini");
                             }
-                            new FormDialog("", LanguageDB.mGetValue("OperationFailed") + Environment.NewLine + LanguageDB.mGetValue("ErrorFile") + ": " + str, MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
+                            new FormDialog("", LanguageDB.mGetValue("OperationFailed") + Environment.NewLine + LanguageDB.mGetValue("ErrorFile") + ": " + lErrorFileName, MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
                         }
                         this.mButtonsUpdateAll();
                     }
@@ -1149,54 +1149,54 @@ namespace MelneTra.Forms
                     this.progressBar1.Maximum = ResultsDB.mTablesGet().Count + 1;
                     this.progressBar1.Visible = true;
                     ResultsDB.ds.EnforceConstraints = false;
-                    DataTable[] tableArray = new DataTable[ResultsDB.mTablesGet().Count];
+                    DataTable[] lOrderedTables = new DataTable[ResultsDB.mTablesGet().Count];
                     int index = 0;
                     // Order the tables so that every parent table comes before its child tables.
                     do
                     {
                         foreach (DataTable current in ResultsDB.mTablesGet())
                         {
-                            bool flag = true;
+                            bool lAllParentsPlaced = true;
                             foreach (DataRelation relation in current.ParentRelations)
                             {
-                                bool flag2 = false;
+                                bool lParentPlaced = false;
                                 for (int i = 0; i < index; i++)
                                 {
-                                    if (tableArray[i].TableName == relation.ParentTable.TableName)
+                                    if (lOrderedTables[i].TableName == relation.ParentTable.TableName)
                                     {
-                                        flag2 = true;
+                                        lParentPlaced = true;
                                         break;
                                     }
                                 }
-                                if (!flag2)
+                                if (!lParentPlaced)
                                 {
-                                    flag = false;
+                                    lAllParentsPlaced = false;
                                     break;
                                 }
                             }
-                            if (flag)
+                            if (lAllParentsPlaced)
                             {
-                                bool flag3 = false;
+                                bool lAlreadyPlaced = false;
                                 for (int j = 0; j < index; j++)
                                 {
-                                    if (tableArray[j].TableName == current.TableName)
+                                    if (lOrderedTables[j].TableName == current.TableName)
                                     {
-                                        flag3 = true;
+                                        lAlreadyPlaced = true;
                                         break;
                                     }
                                 }
-                                if (!flag3)
+                                if (!lAlreadyPlaced)
                                 {
-                                    tableArray[index] = current;
+                                    lOrderedTables[index] = current;
                                     index++;
                                 }
                             }
                         }
                     }
-                    while (index != tableArray.Length);
+                    while (index != lOrderedTables.Length);
                     this.progressBar1.PerformStep();
                     Application.DoEvents();
-                    foreach (DataTable table in tableArray)
+                    foreach (DataTable table in lOrderedTables)
                     {
                         string cmdText = "INSERT INTO " + table.TableName + " SELECT * FROM " + table.TableName + " IN '' [MS Access;pwd=" + EncryptDecryptMgr.Decrypt("") + ";DATABASE=" + this.FileDialog.FileName + "]";
                         new OleDbCommand(cmdText, connection).ExecuteNonQuery();
@@ -1253,76 +1253,76 @@ namespace MelneTra.Forms
 
         private DataTable mEmployeeInfoRead(DataSet pDataSet, int pLanguageID)
         {
-            bool flag = false;
-            DataTable table = ResultsDB.mEmployeeDataTable("").Clone();
+            bool lCancelled = false;
+            DataTable lErrorTable = ResultsDB.mEmployeeDataTable("").Clone();
             try
             {
-                if (!table.Columns.Contains(this.errorCol))
+                if (!lErrorTable.Columns.Contains(this.errorCol))
                 {
-                    table.Columns.Add(this.errorCol);
+                    lErrorTable.Columns.Add(this.errorCol);
                 }
-                ResultsDataSet.tbl_EmployeeDataTable table2 = ResultsDB.mEmployeeDataTable(this.lookUpCompany.GetColumnValue("CompanyGUID").ToString());
+                ResultsDataSet.tbl_EmployeeDataTable lExistingEmployees = ResultsDB.mEmployeeDataTable(this.lookUpCompany.GetColumnValue("CompanyGUID").ToString());
                 this.progressBar1.Value = 0;
                 this.progressBar1.Maximum = pDataSet.Tables[0].Rows.Count;
                 this.progressBar1.Visible = true;
                 foreach (DataRow row in pDataSet.Tables[0].Rows)
                 {
-                    ResultsDataSet.tbl_EmployeeRow row2 = null;
+                    ResultsDataSet.tbl_EmployeeRow lImportedRow = null;
                     try
                     {
-                        ResultsDataSet.tbl_EmployeeRow[] rowArray = table2.Select("LastName='" + row[this.lastNameCol].ToString().Replace("'", "''") + "' AND FirstName='" + row[this.firstNameCol].ToString().Replace("'", "''") + "'") as ResultsDataSet.tbl_EmployeeRow[];
-                        if (rowArray.Length == 0)
+                        ResultsDataSet.tbl_EmployeeRow[] lMatches = lExistingEmployees.Select("LastName='" + row[this.lastNameCol].ToString().Replace("'", "''") + "' AND FirstName='" + row[this.firstNameCol].ToString().Replace("'", "''") + "'") as ResultsDataSet.tbl_EmployeeRow[];
+                        if (lMatches.Length == 0)
                         {
-                            row2 = ResultsDB.mEmployeeRowNew();
+                            lImportedRow = ResultsDB.mEmployeeRowNew();
                         }
                         else
                         {
-                            row2 = table2.Clone().NewRow() as ResultsDataSet.tbl_EmployeeRow;
-                            row2.EmployeeGUID = Guid.NewGuid().ToString();
+                            lImportedRow = lExistingEmployees.Clone().NewRow() as ResultsDataSet.tbl_EmployeeRow;
+                            lImportedRow.EmployeeGUID = Guid.NewGuid().ToString();
                         }
-                        row2.CompanyGUID = this.lookUpCompany.GetColumnValue("CompanyGUID").ToString();
-                        row2.LastName = row[this.lastNameCol].ToString();
-                        row2.FirstName = row[this.firstNameCol].ToString();
-                        row2.Exposure = 0.0;
+                        lImportedRow.CompanyGUID = this.lookUpCompany.GetColumnValue("CompanyGUID").ToString();
+                        lImportedRow.LastName = row[this.lastNameCol].ToString();
+                        lImportedRow.FirstName = row[this.firstNameCol].ToString();
+                        lImportedRow.Exposure = 0.0;
                         try
                         {
-                            row2.Exposure = Convert.ToDouble(row[this.exposureCol].ToString());
+                            lImportedRow.Exposure = Convert.ToDouble(row[this.exposureCol].ToString());
                         }
                         catch
                         {
                         }
-                        if (((row2.Exposure != 0.0) && (row2.Exposure < 80.0)) || (row2.Exposure > 120.0))
+                        if (((lImportedRow.Exposure != 0.0) && (lImportedRow.Exposure < 80.0)) || (lImportedRow.Exposure > 120.0))
                         {
                             throw new Exception("80 <= Exposure <= 120 OR exposure = 0");
                         }
-                        row2.Number = row[this.numberCol].ToString();
-                        row2.Section = row[this.sectionCol].ToString();
-                        row2.Function = row[this.functionCol].ToString();
-                        if (rowArray.Length == 0)
+                        lImportedRow.Number = row[this.numberCol].ToString();
+                        lImportedRow.Section = row[this.sectionCol].ToString();
+                        lImportedRow.Function = row[this.functionCol].ToString();
+                        if (lMatches.Length == 0)
                         {
-                            row2 = ResultsDB.mEmployeeRowUpdate(row2);
+                            lImportedRow = ResultsDB.mEmployeeRowUpdate(lImportedRow);
                         }
                         else
                         {
-                            for (int i = 0; i < rowArray.Length; i++)
+                            for (int i = 0; i < lMatches.Length; i++)
                             {
-                                bool flag2 = true;
-                                for (int j = 2; j < rowArray[i].ItemArray.Length; j++)
+                                bool lIdentical = true;
+                                for (int j = 2; j < lMatches[i].ItemArray.Length; j++)
                                 {
-                                    if (rowArray[i].ItemArray[j].ToString().Trim() != row2.ItemArray[j].ToString().Trim())
+                                    if (lMatches[i].ItemArray[j].ToString().Trim() != lImportedRow.ItemArray[j].ToString().Trim())
                                     {
-                                        flag2 = false;
+                                        lIdentical = false;
                                         break;
                                     }
                                 }
-                                if (!flag2)
+                                if (!lIdentical)
                                 {
-                                    FormImportConflict conflict = new FormImportConflict(rowArray[i], row2);
+                                    FormImportConflict conflict = new FormImportConflict(lMatches[i], lImportedRow);
                                     if (!conflict.IsDisposed)
                                     {
                                         if (conflict.ShowDialog(this) == DialogResult.Cancel)
                                         {
-                                            flag = true;
+                                            lCancelled = true;
                                             throw new Exception("User cancelled");
                                         }
                                         if (!conflict.mOldRecordKept())
@@ -1337,74 +1337,74 @@ namespace MelneTra.Forms
                     }
                     catch
                     {
-                        ResultsDB.mEmployeeRowDelete(row2);
-                        DataRow row3 = table.NewRow();
-                        row3["EmployeeGUID"] = Guid.NewGuid().ToString();
-                        row3["LastName"] = row[this.lastNameCol].ToString();
-                        row3["FirstName"] = row[this.firstNameCol].ToString();
-                        row3["Exposure"] = 0;
+                        ResultsDB.mEmployeeRowDelete(lImportedRow);
+                        DataRow lErrorRow = lErrorTable.NewRow();
+                        lErrorRow["EmployeeGUID"] = Guid.NewGuid().ToString();
+                        lErrorRow["LastName"] = row[this.lastNameCol].ToString();
+                        lErrorRow["FirstName"] = row[this.firstNameCol].ToString();
+                        lErrorRow["Exposure"] = 0;
                         try
                         {
-                            row3["Exposure"] = Convert.ToDouble(row[this.exposureCol].ToString());
+                            lErrorRow["Exposure"] = Convert.ToDouble(row[this.exposureCol].ToString());
                         }
                         catch
                         {
                         }
                         if (row.Table.Columns.Contains(this.numberCol))
                         {
-                            row3["Number"] = row[this.numberCol].ToString();
+                            lErrorRow["Number"] = row[this.numberCol].ToString();
                         }
                         else
                         {
-                            row3["Number"] = "";
+                            lErrorRow["Number"] = "";
                         }
                         if (row.Table.Columns.Contains(this.sectionCol))
                         {
-                            row3["Section"] = row[this.sectionCol].ToString();
+                            lErrorRow["Section"] = row[this.sectionCol].ToString();
                         }
                         else
                         {
-                            row3["Section"] = "";
+                            lErrorRow["Section"] = "";
                         }
                         if (row.Table.Columns.Contains(this.functionCol))
                         {
-                            row3["Function"] = row[this.functionCol].ToString();
+                            lErrorRow["Function"] = row[this.functionCol].ToString();
                         }
                         else
                         {
-                            row3["Function"] = "";
+                            lErrorRow["Function"] = "";
                         }
-                        string str = "";
-                        if (row3["LastName"].ToString() == "")
+                        string lErrors = "";
+                        if (lErrorRow["LastName"].ToString() == "")
                         {
-                            str = str + LanguageDB.mGetValue("LastName", this.languageID) + " = " + LanguageDB.mGetValue("Required", this.languageID) + ";";
+                            lErrors = lErrors + LanguageDB.mGetValue("LastName", this.languageID) + " = " + LanguageDB.mGetValue("Required", this.languageID) + ";";
                         }
-                        if (row3["FirstName"].ToString() == "")
+                        if (lErrorRow["FirstName"].ToString() == "")
                         {
-                            str = str + LanguageDB.mGetValue("FirstName", this.languageID) + " = " + LanguageDB.mGetValue("Required", this.languageID) + ";";
+                            lErrors = lErrors + LanguageDB.mGetValue("FirstName", this.languageID) + " = " + LanguageDB.mGetValue("Required", this.languageID) + ";";
                         }
                         try
                         {
-                            double num3 = Convert.ToDouble(row3["Exposure"].ToString());
-                            if (((num3 != 0.0) && (num3 < 80.0)) || (num3 > 120.0))
+                            double lExposure = Convert.ToDouble(lErrorRow["Exposure"].ToString());
+                            if (((lExposure != 0.0) && (lExposure < 80.0)) || (lExposure > 120.0))
                             {
-                                str = str + "80 <= " + LanguageDB.mGetValue("ExposureLevel", this.languageID) + " <= 120 " + LanguageDB.mGetValue("or", this.languageID) + " " + LanguageDB.mGetValue("ExposureLevel", this.languageID) + " = 0";
+                                lErrors = lErrors + "80 <= " + LanguageDB.mGetValue("ExposureLevel", this.languageID) + " <= 120 " + LanguageDB.mGetValue("or", this.languageID) + " " + LanguageDB.mGetValue("ExposureLevel", this.languageID) + " = 0";
                             }
                         }
                         catch
                         {
                         }
-                        if (flag)
+                        if (lCancelled)
                         {
-                            string outstring = String.Format("{0}{1}", str, LanguageDB.mGetValue("OperationCancelled")); 
-                            row3[this.errorCol] = outstring;
+                            string outstring = String.Format("{0}{1}", lErrors, LanguageDB.mGetValue("OperationCancelled")); 
+                            lErrorRow[this.errorCol] = outstring;
                         }
                         else
                         {
-                            row3[this.errorCol] = str;
+                            lErrorRow[this.errorCol] = lErrors;
                         }
-                        table.Rows.Add(row3);
-                        if (flag)
+                        lErrorTable.Rows.Add(lErrorRow);
+                        if (lCancelled)
                         {
                             break;
                         }
@@ -1417,7 +1417,7 @@ namespace MelneTra.Forms
                 new FormDialog("", exception.Message, MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
                 new FormDialog("", exception.StackTrace.ToString(), MessageBoxButtons.OK, MessageBoxIcon.None).ShowDialog();
             }
-            return table;
+            return lErrorTable;
         }
 
         private bool mEmployeeInfoWrite(OleDbConnection pConnection, string pTableName, DataTable pDT, bool pCreateTemplateOnly, bool pIncludeErrorMessages)
@@ -1539,12 +1539,12 @@ namespace MelneTra.Forms
         private void mAudiogramDataGridFill()
         {
             FormMain.Instance.EnableViewEvents = false;
-            string pEmployeeGUID = "";
+            string lEmployeeGUID = "";
             if (this.lookUpEmployee.ItemIndex > -1)
             {
-                pEmployeeGUID = this.lookUpEmployee.GetColumnValue("EmployeeGUID").ToString();
+                lEmployeeGUID = this.lookUpEmployee.GetColumnValue("EmployeeGUID").ToString();
             }
-            this.dgAudiogram.DataSource = ResultsDB.mAudiogramDataTable(pEmployeeGUID);
+            this.dgAudiogram.DataSource = ResultsDB.mAudiogramDataTable(lEmployeeGUID);
             if (this.dgAudiogram.Rows.Count > 0)
             {
                 this.dgAudiogram.Sort(this.dgAudiogram.Columns["Date"], ListSortDirection.Descending);
@@ -1618,12 +1618,12 @@ namespace MelneTra.Forms
             {
                 this.employeeGUID = this.dgEmployee.SelectedRows[0].Cells["EmployeeGUID"].Value.ToString();
             }
-            string pCompanyGUID = "";
+            string lCompanyGUID = "";
             if (this.lookUpCompany.ItemIndex != -1)
             {
-                pCompanyGUID = this.lookUpCompany.GetColumnValue("CompanyGUID").ToString();
+                lCompanyGUID = this.lookUpCompany.GetColumnValue("CompanyGUID").ToString();
             }
-            this.dgEmployee.DataSource = ResultsDB.mEmployeeDataTable(pCompanyGUID);
+            this.dgEmployee.DataSource = ResultsDB.mEmployeeDataTable(lCompanyGUID);
             if (this.dgEmployee.Rows.Count > 0)
             {
                 this.dgEmployee.Sort(this.dgEmployee.Columns["LastName"], ListSortDirection.Ascending);
