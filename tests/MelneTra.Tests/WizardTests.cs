@@ -425,7 +425,10 @@ namespace MelneTra.Tests
         public void AnAudiogramEnteredInTheEmployeeStepBecomesTheActiveOne()
         {
             Control lView = mWalkTo(ViewEnum.Employee);
+            mSelectEmployee(lView, "Smith");
+            Assert.Equal("Notes: ", mControl<TextBox>(lView, "textboxAudiogramNotes").Text);
             mSelectEmployee(lView, "Jones");
+            Assert.Equal(new[] { "", "" }, new[] { mControl<TextBox>(lView, "textboxAudiogramDate").Text, mControl<TextBox>(lView, "textboxAudiogramNotes").Text });
             bool lReadOnly = false;
             mInModal<FormAddAudiogram>(() => mClick(lView, "buttonAddAudiogram"), f =>
             {

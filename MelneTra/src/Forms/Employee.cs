@@ -365,6 +365,8 @@ namespace MelneTra.Forms
 				{
 					dgAudiogram.DataSource = null;
 					dgAudiogram.Rows.Clear();
+					textboxAudiogramDate.Text = "";
+					textboxAudiogramNotes.Text = "";
 				}
 			}
 			catch (Exception ex)
