@@ -183,20 +183,22 @@ namespace MelneTra.Tests
             }
         }
 
-        [Fact]
-        public void AFileWithoutTheEmployeeColumnsIsNotRecognized()
+        [Theory]
+        [InlineData("Name;Age", "The file was not recognized.", 3)]
+        [InlineData("Last name;First name;Exposure level;Number;Section;Function", "The operation succeeded.", 4)]
+        public void AFileIsRecognizedByTheEmployeeColumnsWithOrWithoutTheAsterisksOfTheRequiredOnes(string pHeaders, string pMessage, int pEmployees)
         {
             mSeedVisits();
             string lFile = Path.Combine(aFolder, "other.txt");
-            File.WriteAllLines(lFile, new[] { "Name;Age", "Smith;40" });
+            File.WriteAllLines(lFile, new[] { pHeaders, "Green;Dora;95;N4;Lab;Chemist" });
             using (Manager lForm = mImportExport("C1"))
             using (DialogAnswerer lAnswerer = new DialogAnswerer { FileName = lFile })
             {
                 mFileType(lForm, ";");
                 mClick(lForm, "buttonImport");
-                Assert.Equal(new[] { "The file was not recognized." }, lAnswerer.Messages);
+                Assert.Equal(new[] { pMessage }, lAnswerer.Messages);
             }
-            Assert.Equal(3, mEmployees("C1").Length);
+            Assert.Equal(pEmployees, mEmployees("C1").Length);
         }
 
         [Fact]

@@ -1261,6 +1261,20 @@ namespace MelneTra.Forms
                 {
                     lErrorTable.Columns.Add(this.errorCol);
                 }
+                // The file is recognized with or without the asterisk of the required headers, so
+                // the columns are read under the name the file gives them.
+                if (!pDataSet.Tables[0].Columns.Contains(this.lastNameCol))
+                {
+                    this.lastNameCol = this.lastNameCol.Substring(1);
+                }
+                if (!pDataSet.Tables[0].Columns.Contains(this.firstNameCol))
+                {
+                    this.firstNameCol = this.firstNameCol.Substring(1);
+                }
+                if (!pDataSet.Tables[0].Columns.Contains(this.exposureCol))
+                {
+                    this.exposureCol = this.exposureCol.Substring(1);
+                }
                 ResultsDataSet.tbl_EmployeeDataTable lExistingEmployees = ResultsDB.mEmployeeDataTable(this.lookUpCompany.GetColumnValue("CompanyGUID").ToString());
                 this.progressBar1.Value = 0;
                 this.progressBar1.Maximum = pDataSet.Tables[0].Rows.Count;
