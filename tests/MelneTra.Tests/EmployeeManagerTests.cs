@@ -339,16 +339,16 @@ namespace MelneTra.Tests
 
         // ---- REAT import ----
 
-        [Fact]
-        public void ReatImportAddsAReatVisitPerEmployeeOnce()
+        // Imports a REAT sheet with pRows (last name, first name, visit number) under its header pTimes
+        // times, answering that the data is a good fit; returns the messages shown.
+        private string[] mReatImport(int pTimes, params string[][] pRows)
         {
-            mSeedVisits();
             string lFile = Path.Combine(aFolder, "reat.xls");
             IWorkbook lBook = new HSSFWorkbook();
             ISheet lSheet = lBook.CreateSheet("Sheet4");
             lSheet.CreateRow(0).CreateCell(0).SetCellValue("REAT results");
-            string[][] lRows = { new[] { "Last Name", "First Name", "", "", "125", "250", "500", "1000", "2000", "4000", "8000", "Visit" },
-                new[] { "Smith", "Anna", "", "", "20", "22", "25", "28", "30", "35", "33", "1" } };
+            string[][] lRows = new[] { new[] { "Last Name", "First Name", "", "", "125", "250", "500", "1000", "2000", "4000", "8000", "Visit" } }
+                .Concat(pRows.Select(r => new[] { r[0], r[1], "", "", "20", "22", "25", "28", "30", "35", "33", r[2] })).ToArray();
             for (int r = 0; r < lRows.Length; r++)
             {
                 IRow lRow = lSheet.CreateRow(r + 1);
@@ -371,22 +371,47 @@ namespace MelneTra.Tests
                 {
                     lHost.Controls.Add(lView);
                     lHost.Show();
-                    mClick(lView, "buttonAddReat");
-                    mClick(lView, "buttonAddReat");
-                    Assert.Equal(new[] { "Is the reat data GOOD fit?", "Is the reat data GOOD fit?" }, lAnswerer.Messages);
+                    for (int i = 0; i < pTimes; i++)
+                    {
+                        mClick(lView, "buttonAddReat");
+                    }
+                    mReload();
+                    return lAnswerer.Messages.ToArray();
                 }
             }
             finally
             {
                 Properties.Settings.Default["SoftwareMode"] = (int)SoftwareModeEnum.None;
             }
-            mReload();
+        }
+
+        [Fact]
+        public void ReatImportAddsAReatVisitPerEmployeeOnce()
+        {
+            mSeedVisits();
+            Assert.Equal(new[] { "Is the reat data GOOD fit?", "Is the reat data GOOD fit?" }, mReatImport(2, new[] { "Smith", "Anna", "1" }));
             MelneTra.Database.Results.ResultsDataSet.tbl_VisitRow lReat = ResultsDB.mVisitRowsGetByEmployee("E1", (int)TestTypeEnum.GoodFitReat).Single();
             Assert.Equal("AS, Foam earplug, 1st Good fit REAT (ReatVisit 1)", lReat.VisitNotes);
             Assert.Equal(new DateTime(2026, 3, 2, 10, 12, 0), lReat.VisitDate);
             Assert.Equal(new double[] { 20, 22, 25, 28, 30, 35, 33 }, ResultsDB.mF_OB_PARRowsGet(lReat.VisitGUID).OrderBy(r => r.Frequency).Select(r => r.F_OB_PAR_B));
             Assert.Equal(14, ResultsDB.mN_F_OB_PARRowGet(lReat.VisitGUID).Length);
             Assert.InRange(ResultsDB.mFilteredResultsRowGet(lReat.VisitGUID).F_PAR_B, 15, 35);
+        }
+
+        [Fact]
+        public void ReatImportChecksEveryRowFirstAndSkipsARowWithoutItsSourceVisit()
+        {
+            mSqlite("Results", cVisits + "UPDATE tbl_Visit SET TestType = 2 WHERE VisitGUID = 'V3';");
+            mReload();
+            // A visit number that is no number stops the import before any row is stored.
+            Assert.Equal("Non numeric value found for Jones Bob column 12", mReatImport(1, new[] { "Smith", "Anna", "1" }, new[] { "Jones", "Bob", "" })[0]);
+            Assert.Null(ResultsDB.mVisitRowsGetByEmployee("E1", (int)TestTypeEnum.GoodFitReat));
+
+            // A second REAT of Anna Smith, who has one good fit visit only, has nothing to copy.
+            mReatImport(1, new[] { "Smith", "Anna", "1" });
+            Assert.Equal(new[] { "Is the reat data GOOD fit?" }, mReatImport(1, new[] { "Smith", "Anna", "2" }, new[] { "Jones", "Bob", "2" }));
+            Assert.Single(ResultsDB.mVisitRowsGetByEmployee("E1", (int)TestTypeEnum.GoodFitReat));
+            Assert.Equal("BJ, Foam earplug, 1st Good fit REAT (ReatVisit 2)", ResultsDB.mVisitRowsGetByEmployee("E2", (int)TestTypeEnum.GoodFitReat).Single().VisitNotes);
         }
     }
 }

@@ -671,10 +671,11 @@ namespace MelneTra.Forms
                             throw new Exception("Could not find good fit visit data for " + Row[0].ToString() + " " + Row[1].ToString());
                         }
 
-                        // Columns 4 to 10 must each convert to an integer. These seven values
-                        // become the per-frequency attenuation figures in the second pass. The
-                        // message reports the column 1-based, so jj 4 is shown as column 5.
-                        for (int jj = 4; jj < 11; jj++)
+                        // Columns 4 to 11 must each convert to an integer. Columns 4 to 10
+                        // become the per-frequency attenuation figures in the second pass, and
+                        // column 11 the visit number of the "(ReatVisit n)" tag. The message
+                        // reports the column 1-based, so jj 4 is shown as column 5.
+                        for (int jj = 4; jj < 12; jj++)
                         {
                             try
                             {
@@ -751,8 +752,8 @@ namespace MelneTra.Forms
                         
 
                         // Source visits are type 2 for a good fit and type 3 for a poor fit.
-                        // visitRows[x] must exist, so a second import needs at least two source
-                        // visits of that type.
+                        // A second import needs a second source visit of that type; a row
+                        // without its source visit is skipped like one already imported.
                         if (nextReat == (int)TestTypeEnum.GoodFitReat)
                         {
                             visitRows = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, (int)TestTypeEnum.GoodFit);
@@ -760,6 +761,12 @@ namespace MelneTra.Forms
                         else
                         {
                             visitRows = ResultsDB.mVisitRowsGetByEmployee(eRow.EmployeeGUID, (int)TestTypeEnum.PoorFitBeforeReat);    
+                        }
+                        if (visitRows == null || visitRows.Length <= x)
+                        {
+                            progressBar1.PerformStep();
+                            Application.DoEvents();
+                            continue;
                         }
 
                         // The outcome values from the source visit's filtered results are carried
