@@ -109,9 +109,10 @@ namespace MelneTra.Forms
             try
             {
                 // Events stay off while the comboboxes are refilled and preselected, so those
-                // changes do not trigger the handlers.
-                FormMain.Instance.EnableViewEvents = false;
+                // changes do not trigger the handlers; mAdjustCulture turns them on again, so it
+                // comes first.
                 mAdjustCulture(false);
+                FormMain.Instance.EnableViewEvents = false;
 
                 // Custom families pick a size per ear; all others show the single binaural
                 // combobox.
